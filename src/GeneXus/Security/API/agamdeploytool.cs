@@ -5,6 +5,7 @@ using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
 using GX;
 /// <summary>
 /// agamdeploytool
@@ -1370,7 +1371,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "help", "")) )
 						{
-							this.context.StatusMessage( this.context.GetMessage( "The action", "")+StringUtil.Trim( this.AV9Action)+this.context.GetMessage( " supports the following flags: ", ""));
+							this.context.StatusMessage( this.context.GetMessage( "The action ", "")+StringUtil.Trim( this.AV9Action)+this.context.GetMessage( " supports the following flags: ", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-admin_name", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-admin_pass", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-connection_gam_file_path", ""));
@@ -1491,7 +1492,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "help", "")) )
 						{
-							this.context.StatusMessage( this.context.GetMessage( "The action", "")+StringUtil.Trim( this.AV9Action)+this.context.GetMessage( " supports the following flags: ", ""));
+							this.context.StatusMessage( this.context.GetMessage( "The action ", "")+StringUtil.Trim( this.AV9Action)+this.context.GetMessage( " supports the following flags: ", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-admin_name", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-admin_pass", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-target", ""));
@@ -1651,7 +1652,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "help", "")) )
 						{
-							this.context.StatusMessage( "The action"+StringUtil.Trim( this.AV9Action)+" supports the following flags: ");
+							this.context.StatusMessage( "The action "+StringUtil.Trim( this.AV9Action)+" supports the following flags: ");
 							this.context.StatusMessage( "-admin_name");
 							this.context.StatusMessage( this.context.GetMessage( "-admin_pass", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-target", ""));
@@ -1737,7 +1738,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "help", "")) )
 						{
-							this.context.StatusMessage( this.context.GetMessage( "The action", "")+StringUtil.Trim( this.AV9Action)+this.context.GetMessage( " supports the following flags: ", ""));
+							this.context.StatusMessage( this.context.GetMessage( "The action ", "")+StringUtil.Trim( this.AV9Action)+this.context.GetMessage( " supports the following flags: ", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-admin_name", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-admin_pass", ""));
 							this.context.StatusMessage( this.context.GetMessage( "-xml_config_file", ""));
@@ -2336,6 +2337,47 @@ namespace GeneXus.Security.API
 			);
 		}
 
+	}
+
+	public class agamdeploytool__default : DataStoreHelperBase, IDataStoreHelper
+	{
+		public ICursor[] getCursors( )
+		{
+			cursorDefinitions();
+			return new Cursor[] {
+				new ForEachCursor(def[0])
+			};
+		}
+
+		private static CursorDef[] def;
+		private void cursorDefinitions( )
+		{
+			if ( def == null )
+			{
+				Object[] prmP00HB2;
+				prmP00HB2 = new Object[] {
+					new ParDef("AV117RepId",GXType.VarChar,40,0)
+				};
+				def= new CursorDef[] {
+					new CursorDef("P00HB2", "SELECT T1.RepId, T2.RepGUID, T1.AppGUID, T1.AppId FROM (gam.Application T1 INNER JOIN gam.Repository T2 ON T2.RepId = T1.RepId) WHERE T2.RepGUID = ( :AV117RepId) ORDER BY T1.AppGUID ",false, GxErrorMask.GX_NOMASK, false, this,prmP00HB2,100, GxCacheFrequency.OFF ,true,false )
+				};
+			}
+		}
+
+		public void getResults( int cursor ,
+								IFieldGetter rslt ,
+								Object[] buf )
+		{
+			switch ( cursor )
+			{
+				case 0 :
+					((int[]) buf[0])[0] = rslt.getInt(1);
+					((string[]) buf[1])[0] = rslt.getString(2, 40);
+					((string[]) buf[2])[0] = rslt.getString(3, 40);
+					((long[]) buf[3])[0] = rslt.getLong(4);
+					return;
+			}
+		}
 	}
 
 }

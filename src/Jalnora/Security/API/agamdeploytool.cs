@@ -7,6 +7,7 @@ namespace Jalnora.Security.API {
    using GeneXus.Data.NTier ;
    using GeneXus.Data.NTier.ADO ;
    using GeneXus.XML ;
+   using GeneXus.Security.API ;
    public class agamdeploytool : GeneXus.Procedure.GXProcedure
    {
       /// <summary>
@@ -1680,7 +1681,7 @@ namespace Jalnora.Security.API {
                // The package is unzipped into the package folder, and its contents are expected
                // under a "Data" subfolder there.
                AV74FilePath = StringUtil.Trim( AV74FilePath) + context.GetMessage( "\\Data", "");
-               new dp_importgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV46RepoCreate_AdminName,  AV74FilePath,  AV38UpdateRepository,  AV40UpdateSecurityPolicy,  AV41UpdateUser,  AV39UpdateRoles,  AV32pCompVar_Apps,  AV8FinalGamVersion,  AV77ImportConnections,  AV23GenerateDefaultConnection,  AV33pConnectionGamFilePath,  AV19CreateNewRepository,  AV42UsedRepositoryGUID,  AV36RepositoryCreateJson,  AV29IsVerboseMode,  AV37UpdateAuthenticationTypes,  AV12AdminRoleGUID,  AV15Apps,  AV30Keys) ;
+               new dp_importgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV46RepoCreate_AdminName,  AV74FilePath,  AV38UpdateRepository,  AV40UpdateSecurityPolicy,  AV41UpdateUser,  AV39UpdateRoles,  false,  AV32pCompVar_Apps,  AV8FinalGamVersion,  AV77ImportConnections,  AV23GenerateDefaultConnection,  AV33pConnectionGamFilePath,  AV19CreateNewRepository,  AV42UsedRepositoryGUID,  AV36RepositoryCreateJson,  AV29IsVerboseMode,  AV37UpdateAuthenticationTypes,  AV12AdminRoleGUID,  AV15Apps,  AV30Keys,  false) ;
                AV68DataDirectory.Source = AV74FilePath;
                // The extracted files are deleted one by one before the folder is removed. GetFiles
                // lists only the top level of the folder.
@@ -1763,7 +1764,7 @@ namespace Jalnora.Security.API {
             }
             if ( ! AV27isHelpFlag && ! AV26isError )
             {
-               new dp_initializegamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV33pConnectionGamFilePath) ;
+               new dp_initializegamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV33pConnectionGamFilePath,  AV9Action) ;
             }
          }
          else if ( StringUtil.StrCmp(AV9Action, "export") == 0 )
@@ -1907,7 +1908,7 @@ namespace Jalnora.Security.API {
                AV67DataDir = StringUtil.Trim( AV123TargetDir) + context.GetMessage( "\\Data", "");
                AV68DataDirectory.Source = AV67DataDir;
                AV68DataDirectory.Create();
-               new dp_exportgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV67DataDir,  AV71ExportUsers,  AV70ExportRoles,  AV117RepId,  AV15Apps,  AV66CustomRoles,  AV148ExportEventSubscriptions) ;
+               new dp_exportgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV67DataDir,  AV71ExportUsers,  AV70ExportRoles,  AV117RepId,  AV15Apps,  AV66CustomRoles,  AV148ExportEventSubscriptions,  false) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( AV81PackageName)) )
                {
                   // When pkg_name is empty, the package gets this fixed default name.
@@ -2232,7 +2233,7 @@ namespace Jalnora.Security.API {
                         AV162GXV11 = (int)(AV162GXV11+1);
                      }
                   }
-                  AV29IsVerboseMode = AV69DP_Parms.gxTpr_Generalsettings.gxTpr_Verbose;
+                  AV29IsVerboseMode = BooleanUtil.Val( AV69DP_Parms.gxTpr_Generalsettings.gxTpr_Verbose);
                }
                else if ( StringUtil.StrCmp(AV9Action, "export") == 0 )
                {
