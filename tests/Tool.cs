@@ -1,0 +1,71 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text.Json;
+using Npgsql;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AgamDeployTool.Tests
+{
+	// Runs the built program as a user does, against the tests' own database: the one
+	// appsettings.json names, with "_test" appended.
+	public static class Tool
+	{
+		public static readonly string ConnectionString;
+		private static readonly string settingsFile;
+
+		static Tool( )
+		{
+			using JsonDocument settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "appsettings.json")));
+			NpgsqlConnectionStringBuilder builder = new NpgsqlConnectionStringBuilder(settings.RootElement.GetProperty("DataStores").GetProperty("Default").GetString());
+			builder.Database += "_test";
+			ConnectionString = builder.ConnectionString;
+			settingsFile = Path.Combine(AppContext.BaseDirectory, "test.settings.json");
+			File.WriteAllText(settingsFile, JsonSerializer.Serialize(new { DataStores = new { Default = ConnectionString, GAM = ConnectionString } }));
+		}
+
+		public static string NewFolder( )
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "agamdeploytool-tests", Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(folder);
+			return folder;
+		}
+
+		public static (int Code, string Out) RunIn( string workDir, params string[] args )
+		{
+			ProcessStartInfo start = new ProcessStartInfo("dotnet") { WorkingDirectory = workDir, RedirectStandardOutput = true, RedirectStandardError = true };
+			start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "agamdeploytool.dll"));
+			start.ArgumentList.Add("\\config:" + settingsFile);
+			foreach ( string arg in args )
+				start.ArgumentList.Add(arg);
+			using Process process = Process.Start(start);
+			string output = process.StandardOutput.ReadToEndAsync().Result + process.StandardError.ReadToEnd();
+			process.WaitForExit();
+			return (process.ExitCode, output);
+		}
+
+		public static (int Code, string Out) Run( params string[] args )
+		{
+			return RunIn(NewFolder(), args);
+		}
+
+		// An empty database, then -initialize with the administrator the tests use.
+		public static void ResetDatabase( )
+		{
+			Sql("DROP SCHEMA IF EXISTS gam CASCADE");
+			Assert.Equal(0, Run("-initialize", "-admin_name", "admin", "-admin_pass", "secret").Code);
+		}
+
+		public static object Sql( string sql, params object[] values )
+		{
+			using NpgsqlConnection connection = new NpgsqlConnection(ConnectionString);
+			connection.Open();
+			using NpgsqlCommand command = new NpgsqlCommand(sql, connection);
+			foreach ( object value in values )
+				command.Parameters.Add(new NpgsqlParameter { Value = value });
+			return command.ExecuteScalar();
+		}
+	}
+}
