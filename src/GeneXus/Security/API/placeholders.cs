@@ -3,11 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 namespace GeneXus.Security.API
 {
-	public class dp_initializegamdatainternal : GXProcedure
-	{
-		public dp_initializegamdatainternal( IGxContext context ) { this.context = context; }
-		public void execute( string aP0_AdminName, string aP1_AdminPass, string aP2_ConnectionGamFilePath, string aP3_Action ) { throw new NotImplementedException("filled by the issue 'The access-management database: -initialize and -upgradegam'"); }
-	}
 	public class dp_exportgamdatainternal : GXProcedure
 	{
 		public dp_exportgamdatainternal( IGxContext context ) { this.context = context; }
