@@ -58,6 +58,27 @@ namespace AgamDeployTool.Tests
 			Assert.Equal(0, Run("-initialize", "-admin_name", "admin", "-admin_pass", "secret").Code);
 		}
 
+		public const string Shop = "a1000000-0000-0000-0000-000000000001";
+		public const string Blog = "a2000000-0000-0000-0000-000000000002";
+		public const string Clerk = "c1000000-0000-0000-0000-000000000001";
+		public const string Ann = "d1000000-0000-0000-0000-000000000001";
+
+		// The manager repository (RepId 1) with two applications and their permissions, a role
+		// holding one permission, a user of that role and an event subscription.
+		public static string FillManagerRepository( )
+		{
+			ResetDatabase();
+			Sql($@"INSERT INTO gam.Application VALUES (1, 1, '{Shop}', 'Shop', 'Shop app', '1.0'), (1, 2, '{Blog}', 'Blog', 'Blog app', '2.0');
+				INSERT INTO gam.AppPermission VALUES (1, 1, 'b1', 'shop_view', 'View', 'A'), (1, 1, 'b2', 'shop_edit', 'Edit', 'D'), (1, 2, 'b3', 'blog_post', 'Post', 'A');
+				INSERT INTO gam.Role VALUES (1, 2, '{Clerk}', 'ext', 'Clerk', 'Clerk role');
+				INSERT INTO gam.RoleAppPrm VALUES (1, 2, 1, 'b1', 'A');
+				INSERT INTO gam.""User"" VALUES ('{Ann}', 'manager', 'local', 'ann', 'ann@example.com', 'Ann', 'Lee', 'hash');
+				INSERT INTO gam.UserRepository VALUES ('{Ann}', 1, 2);
+				INSERT INTO gam.UserMemRole VALUES (1, '{Ann}', 2);
+				INSERT INTO gam.EventSubscription VALUES (1, 'e1', 'user-insert', 'On new user', 'onnewuser', true);");
+			return (string)Sql("SELECT RepGUID FROM gam.Repository WHERE RepId = 1");
+		}
+
 		public static object Sql( string sql, params object[] values )
 		{
 			using NpgsqlConnection connection = new NpgsqlConnection(ConnectionString);

@@ -3,16 +3,6 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 namespace GeneXus.Security.API
 {
-	public class dp_exportgamdatainternal : GXProcedure
-	{
-		public dp_exportgamdatainternal( IGxContext context ) { this.context = context; }
-		public void execute( string aP0_AdminName, string aP1_AdminPass, string aP2_DataDir, bool aP3_ExportUsers, bool aP4_ExportRoles, string aP5_RepGUID, string aP6_Apps, string aP7_CustomRoles, bool aP8_ExportEventSubscriptions, bool aP9_IsVerboseMode ) { throw new NotImplementedException("filled by the issue '-export: a repository into a package'"); }
-	}
-	public class zipdirectory : GXProcedure
-	{
-		public zipdirectory( IGxContext context ) { this.context = context; }
-		public void execute( string aP0_Directory, string aP1_ZipFilePath ) { throw new NotImplementedException("filled by the issue '-export: a repository into a package'"); }
-	}
 	public class unzipfile : GXProcedure
 	{
 		public unzipfile( IGxContext context ) { this.context = context; }
