@@ -1271,9 +1271,9 @@ namespace GeneXus.Security.API
 							AV23GenerateDefaultConnection = true;
 						}
 					}
-					// The OS is fixed to "win", so the Windows backslash patterns are always the
-					// ones used. The else branch keeps the slash variants.
-					AV145OperativeSystem = "win";
+					// The operating system the program runs on chooses the patterns: backslashes
+					// on Windows ("win32nt"), slashes elsewhere ("unix").
+					AV145OperativeSystem = Environment.OSVersion.Platform.ToString();
 					AV145OperativeSystem = StringUtil.Lower( AV145OperativeSystem);
 					this.context.StatusMessage( "Operating System: "+AV145OperativeSystem);
 					if ( StringUtil.Contains( StringUtil.Lower( AV145OperativeSystem), "win") )
