@@ -56,25 +56,17 @@ namespace GeneXus.Data.NTier
 {
 	public enum GXType
 	{
-		Int16,
 		Int32,
 		Int64,
 		Boolean,
-		Char,
 		NChar,
-		VarChar,
-		NVarChar,
-		LongVarChar
+		VarChar
 	}
 
 	[Flags]
 	public enum GxErrorMask
 	{
-		GX_NOMASK = 0,
-		GX_MASKNOTFOUND = 1,
-		GX_MASKDUPKEY = 2,
-		GX_MASKLOOPLOCK = 4,
-		GX_ROLLBACKSAVEPOINT = 8
+		GX_NOMASK = 0
 	}
 
 	public static class GxCacheFrequency
@@ -101,7 +93,6 @@ namespace GeneXus.Data.NTier
 
 	public interface IFieldGetter
 	{
-		short getShort( int index );
 		int getInt( int index );
 		long getLong( int index );
 		bool getBool( int index );
@@ -260,7 +251,6 @@ namespace GeneXus.Data.NTier
 				return row[index - 1] is DBNull ? null : row[index - 1];
 			}
 
-			public short getShort( int index ) => Convert.ToInt16(Value(index) ?? 0);
 			public int getInt( int index ) => Convert.ToInt32(Value(index) ?? 0);
 			public long getLong( int index ) => Convert.ToInt64(Value(index) ?? 0);
 			public bool getBool( int index ) => Convert.ToBoolean(Value(index) ?? false);
@@ -301,7 +291,6 @@ namespace GeneXus.Data.NTier
 			{
 				switch ( type )
 				{
-					case GXType.Int16: return NpgsqlDbType.Smallint;
 					case GXType.Int32: return NpgsqlDbType.Integer;
 					case GXType.Int64: return NpgsqlDbType.Bigint;
 					case GXType.Boolean: return NpgsqlDbType.Boolean;
@@ -315,13 +304,10 @@ namespace GeneXus.Data.NTier
 					return DBNull.Value;
 				switch ( type )
 				{
-					case NpgsqlDbType.Smallint: return Convert.ToInt16(value);
 					case NpgsqlDbType.Integer: return Convert.ToInt32(value);
 					case NpgsqlDbType.Bigint: return Convert.ToInt64(value);
 					case NpgsqlDbType.Boolean: return Convert.ToBoolean(value);
-					case NpgsqlDbType.Text:
-					case NpgsqlDbType.Varchar:
-					case NpgsqlDbType.Char: return Convert.ToString(value);
+					case NpgsqlDbType.Text: return Convert.ToString(value);
 					default: return value;
 				}
 			}

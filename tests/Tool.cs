@@ -79,13 +79,11 @@ namespace AgamDeployTool.Tests
 			return (string)Sql("SELECT RepGUID FROM gam.Repository WHERE RepId = 1");
 		}
 
-		public static object Sql( string sql, params object[] values )
+		public static object Sql( string sql )
 		{
 			using NpgsqlConnection connection = new NpgsqlConnection(ConnectionString);
 			connection.Open();
 			using NpgsqlCommand command = new NpgsqlCommand(sql, connection);
-			foreach ( object value in values )
-				command.Parameters.Add(new NpgsqlParameter { Value = value });
 			return command.ExecuteScalar();
 		}
 	}

@@ -347,7 +347,6 @@ namespace GeneXus.Security.API
 				pr_default.close(10);
 			}
 			AV10DataDir = Path.Combine(context.GetPhysicalPath(), AV10DataDir);
-			Directory.CreateDirectory(AV10DataDir);
 			File.WriteAllText(Path.Combine(AV10DataDir, "Repository.json"), AV22Repository.ToJSonString(false, true));
 			File.WriteAllText(Path.Combine(AV10DataDir, "AuthenticationTypes.json"), AV23AuthenticationTypes.ToJSonString(false));
 			File.WriteAllText(Path.Combine(AV10DataDir, "SecurityPolicies.json"), AV24SecurityPolicies.ToJSonString(false));
