@@ -59,8 +59,9 @@ namespace AgamDeployTool.Tests
 		public void SettingsFileRunsItsActionAndRefusesOtherDocuments( )
 		{
 			string folder = Tool.NewFolder();
-			File.WriteAllText(Path.Combine(folder, "help.xml"), "<DP_Parms><GeneralSettings><ProcessType>Help</ProcessType><Verbose>DEBUG</Verbose></GeneralSettings></DP_Parms>");
+			File.WriteAllText(Path.Combine(folder, "help.xml"), "<DP_Parms><GeneralSettings><ProcessType>Help</ProcessType><GamAdminPass>hidden</GamAdminPass><Verbose>DEBUG</Verbose></GeneralSettings></DP_Parms>");
 			var (_, output) = Tool.RunIn(folder, "-xml_config_file", "help.xml");
+			Assert.DoesNotContain("hidden", output);
 			Assert.Contains("[DEBUG] - End - Load parameters from file", output);
 			Assert.Contains("The tool supports the following actions:", output);
 

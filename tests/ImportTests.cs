@@ -35,8 +35,9 @@ namespace AgamDeployTool.Tests
 		public void ImportIntoANewRepository( )
 		{
 			string folder = ExportPackage();
-			var (code, output) = ImportNew(folder);
+			var (code, output) = ImportNew(folder, "-verbose", "debug");
 			Assert.Equal(0, code);
+			Assert.Contains("\"AdministratorUserPassword\":\"********\",\"ConnectionUserName\":\"copyconn\",\"ConnectionUserPassword\":\"********\"", output);
 			Assert.Contains("Imported into repository " + NewRepository + ": 0 authentication types, 1 security policies, 2 applications, 2 roles, 2 users", output);
 			Assert.Equal(new[] { "full.gpkg" }, Directory.GetFileSystemEntries(Path.Combine(folder, "pkg")).Select(Path.GetFileName));
 			Assert.Equal(2L, InNew("SELECT COUNT(*) FROM gam.Application WHERE RepId = NEW"));

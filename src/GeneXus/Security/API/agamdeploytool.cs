@@ -1246,7 +1246,7 @@ namespace GeneXus.Security.API
 							AV35RepositoryCreate.gxTpr_Guid = AV42UsedRepositoryGUID;
 						}
 						AV36RepositoryCreateJson = AV35RepositoryCreate.ToJSonString(false, true);
-						AV152DebugMessage = "&RepositoryCreateJson: "+StringUtil.Trim( AV36RepositoryCreateJson);
+						AV152DebugMessage = "&RepositoryCreateJson: "+StringUtil.Trim( GxRegex.Replace(AV36RepositoryCreateJson,"(Password\":)\"(?:[^\"\\\\]|\\\\.)*\"", "$1\"********\""));
 						/* Execute user subroutine: 'DEBUG' */
 						S121 ();
 						if ( returnInSub )
@@ -1825,7 +1825,7 @@ namespace GeneXus.Security.API
 				// "True" or "FALSE" inside text values.
 				AV141XmlString = GxRegex.Replace(AV141XmlString,this.context.GetMessage( "\\b[Tt][Rr][Uu][Ee]\\b", ""), this.context.GetMessage( "true", ""));
 				AV141XmlString = GxRegex.Replace(AV141XmlString,this.context.GetMessage( "\\b[Ff][Aa][Ll][Ss][Ee]\\b", ""), this.context.GetMessage( "false", ""));
-				this.AV152DebugMessage = this.context.GetMessage( "&XmlString: ", "")+this.AV141XmlString;
+				this.AV152DebugMessage = this.context.GetMessage( "&XmlString: ", "")+GxRegex.Replace(this.AV141XmlString,"(?i)(<(\\w*pass)>)[^<]*(</\\2>)", "$1********$3");
 				/* Execute user subroutine: 'DEBUG' */
 				S121 ();
 				if ( returnInSub )
@@ -1961,9 +1961,8 @@ namespace GeneXus.Security.API
 					this.context.StatusMessage( this.context.GetMessage( "ERROR: XML file could not be read: ", "")+AV153Messages.ToJSonString(false));
 				}
 			}
-			// The parsed parameters are logged as XML, so with debug on any passwords in the file
-			// appear in the output.
-			this.AV152DebugMessage = this.context.GetMessage( "XML: ", "")+AV69DP_Parms.ToXml(false, true, "", "");
+			// The parsed parameters are logged as XML, with the passwords masked.
+			this.AV152DebugMessage = this.context.GetMessage( "XML: ", "")+GxRegex.Replace(AV69DP_Parms.ToXml(false, true, "", ""),"(?i)(<(\\w*pass)>)[^<]*(</\\2>)", "$1********$3");
 			/* Execute user subroutine: 'DEBUG' */
 			S121 ();
 			if ( returnInSub )
