@@ -33,7 +33,7 @@ namespace AgamDeployTool.Tests
 			Assert.Equal(1L, Tool.Sql("SELECT COUNT(*) FROM gam.\"User\""));
 
 			Tool.Sql("UPDATE gam.SysPar SET SysParVer = '0'");
-			(code, output) = Tool.Run("-upgradegam", "-admin_name", "admin", "-admin_pass", "wrong");
+			(code, output) = Tool.Run("-upgradegam", "-admin_name", "admin", "-admin_pass", "Secret");
 			Assert.Equal(1, code);
 			Assert.Contains("Login failed", output);
 			Assert.Equal("0", Tool.Sql("SELECT SysParVer FROM gam.SysPar"));

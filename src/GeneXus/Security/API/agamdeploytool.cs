@@ -993,8 +993,9 @@ namespace GeneXus.Security.API
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( this.AV21Flag)) )
 					{
 						// file_path_package is matched against the original flag, not the
-						// lowercased one, so the package path keeps its case. Every other import
-						// flag is matched and parsed after lowercasing, so their values lose case.
+						// lowercased one, so the package path keeps its case. The passwords are
+						// cut from the original flag too; every other import flag is matched and
+						// parsed after lowercasing, so their values lose case.
 						if ( StringUtil.StartsWith( this.AV79OriginalFlag, this.context.GetMessage( "file_path_package ", "")) )
 						{
 							// GxRegex.Replace uses the flag name as a regex pattern and replaces
@@ -1091,7 +1092,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "new_rep_admin_pass ", "")) )
 						{
-							this.AV31Parameter = GxRegex.Replace(this.AV21Flag,this.context.GetMessage( "new_rep_admin_pass ", ""), " ");
+							this.AV31Parameter = GxRegex.Replace(this.AV79OriginalFlag,this.context.GetMessage( "(?i)new_rep_admin_pass ", ""), " ");
 							this.AV47RepoCreate_AdminPass = StringUtil.Trim( this.AV31Parameter);
 							this.context.StatusMessage( this.context.GetMessage( "Parameter new_rep_admin_pass: ", "")+"********");
 						}
@@ -1103,7 +1104,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "new_rep_conn_usr_pass ", "")) )
 						{
-							this.AV31Parameter = GxRegex.Replace(this.AV21Flag,this.context.GetMessage( "new_rep_conn_usr_pass ", ""), " ");
+							this.AV31Parameter = GxRegex.Replace(this.AV79OriginalFlag,this.context.GetMessage( "(?i)new_rep_conn_usr_pass ", ""), " ");
 							this.AV49RepoCreate_ConnUsrPass = StringUtil.Trim( this.AV31Parameter);
 							this.context.StatusMessage( this.context.GetMessage( "Parameter new_rep_conn_usr_pass: ", "")+"********");
 						}
@@ -1159,7 +1160,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, "admin_pass ") )
 						{
-							this.AV31Parameter = GxRegex.Replace(this.AV21Flag,"admin_pass ", " ");
+							this.AV31Parameter = GxRegex.Replace(this.AV79OriginalFlag,"(?i)admin_pass ", " ");
 							this.AV11AdminPass = StringUtil.Trim( this.AV31Parameter);
 							this.context.StatusMessage( "Parameter admin_pass: "+"********");
 						}
@@ -1331,6 +1332,7 @@ namespace GeneXus.Security.API
 				while ( AV160GXV4 <= AV22FlagsCollection.Count )
 				{
 					this.AV21Flag = AV22FlagsCollection.GetString(AV160GXV4);
+					this.AV79OriginalFlag = this.AV21Flag;
 					this.AV21Flag = StringUtil.Lower( this.AV21Flag);
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( this.AV21Flag)) )
 					{
@@ -1345,7 +1347,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "admin_pass", "")) )
 						{
-							this.AV31Parameter = GxRegex.Replace(this.AV21Flag,this.context.GetMessage( "admin_pass ", ""), " ");
+							this.AV31Parameter = GxRegex.Replace(this.AV79OriginalFlag,this.context.GetMessage( "(?i)admin_pass ", ""), " ");
 							this.AV11AdminPass = StringUtil.Trim( this.AV31Parameter);
 							this.context.StatusMessage( this.context.GetMessage( "Parameter admin_pass: ", "")+"********");
 						}
@@ -1401,6 +1403,7 @@ namespace GeneXus.Security.API
 				while ( AV161GXV5 <= AV22FlagsCollection.Count )
 				{
 					this.AV21Flag = AV22FlagsCollection.GetString(AV161GXV5);
+					this.AV79OriginalFlag = this.AV21Flag;
 					this.AV21Flag = StringUtil.Lower( this.AV21Flag);
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( this.AV21Flag)) )
 					{
@@ -1412,7 +1415,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "admin_pass", "")) )
 						{
-							this.AV31Parameter = GxRegex.Replace(this.AV21Flag,this.context.GetMessage( "admin_pass ", ""), " ");
+							this.AV31Parameter = GxRegex.Replace(this.AV79OriginalFlag,this.context.GetMessage( "(?i)admin_pass ", ""), " ");
 							this.AV11AdminPass = StringUtil.Trim( this.AV31Parameter);
 							this.context.StatusMessage( this.context.GetMessage( "Parameter admin_pass: ", "")+"********");
 						}
@@ -1617,7 +1620,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "admin_pass", "")) )
 						{
-							this.AV31Parameter = GxRegex.Replace(this.AV21Flag,"admin_pass ", " ");
+							this.AV31Parameter = GxRegex.Replace(this.AV149FlagWithCase,"(?i)admin_pass ", " ");
 							this.AV11AdminPass = StringUtil.Trim( this.AV31Parameter);
 							this.context.StatusMessage( "Parameter admin_pass: "+"********");
 						}
@@ -1707,6 +1710,7 @@ namespace GeneXus.Security.API
 				while ( AV167GXV10 <= AV22FlagsCollection.Count )
 				{
 					this.AV21Flag = AV22FlagsCollection.GetString(AV167GXV10);
+					this.AV79OriginalFlag = this.AV21Flag;
 					this.AV21Flag = StringUtil.Lower( this.AV21Flag);
 					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( this.AV21Flag)) )
 					{
@@ -1718,7 +1722,7 @@ namespace GeneXus.Security.API
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "admin_pass", "")) )
 						{
-							this.AV31Parameter = GxRegex.Replace(this.AV21Flag,this.context.GetMessage( "admin_pass ", ""), " ");
+							this.AV31Parameter = GxRegex.Replace(this.AV79OriginalFlag,this.context.GetMessage( "(?i)admin_pass ", ""), " ");
 							this.AV11AdminPass = StringUtil.Trim( this.AV31Parameter);
 							this.context.StatusMessage( this.context.GetMessage( "Parameter admin_pass: ", "")+"********");
 						}

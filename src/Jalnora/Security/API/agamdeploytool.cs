@@ -1352,8 +1352,8 @@ namespace Jalnora.Security.API {
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21Flag)) )
                {
                   // file_path_package is matched and cut from the original-case flag, so the path
-                  // keeps its case. Every other flag value is taken from the lower-cased copy, so
-                  // names, passwords and GUIDs reach the import in lower case.
+                  // keeps its case, and so are the passwords. Every other flag value is taken from
+                  // the lower-cased copy, so names and GUIDs reach the import in lower case.
                   if ( StringUtil.StartsWith( AV79OriginalFlag, context.GetMessage( "file_path_package ", "")) )
                   {
                      AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "file_path_package ", ""), " ");
@@ -1448,7 +1448,7 @@ namespace Jalnora.Security.API {
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "new_rep_admin_pass ", "")) )
                   {
-                     AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "new_rep_admin_pass ", ""), " ");
+                     AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "(?i)new_rep_admin_pass ", ""), " ");
                      AV47RepoCreate_AdminPass = StringUtil.Trim( AV31Parameter);
                      // Secret values are masked in the status output, while the value itself is
                      // kept for the import.
@@ -1462,7 +1462,7 @@ namespace Jalnora.Security.API {
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "new_rep_conn_usr_pass ", "")) )
                   {
-                     AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "new_rep_conn_usr_pass ", ""), " ");
+                     AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "(?i)new_rep_conn_usr_pass ", ""), " ");
                      AV49RepoCreate_ConnUsrPass = StringUtil.Trim( AV31Parameter);
                      context.StatusMessage( context.GetMessage( "Parameter new_rep_conn_usr_pass: ", "")+"********");
                   }
@@ -1511,7 +1511,7 @@ namespace Jalnora.Security.API {
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "admin_pass ", "")) )
                   {
-                     AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "admin_pass ", ""), " ");
+                     AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "(?i)admin_pass ", ""), " ");
                      AV11AdminPass = StringUtil.Trim( AV31Parameter);
                      context.StatusMessage( context.GetMessage( "Parameter admin_pass: ", "")+"********");
                   }
@@ -1704,6 +1704,7 @@ namespace Jalnora.Security.API {
             while ( AV154GXV4 <= AV22FlagsCollection.Count )
             {
                AV21Flag = AV22FlagsCollection.GetString(AV154GXV4);
+               AV79OriginalFlag = AV21Flag;
                AV21Flag = StringUtil.Lower( AV21Flag);
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21Flag)) )
                {
@@ -1720,7 +1721,7 @@ namespace Jalnora.Security.API {
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "admin_pass", "")) )
                   {
-                     AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "admin_pass ", ""), " ");
+                     AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "(?i)admin_pass ", ""), " ");
                      AV11AdminPass = StringUtil.Trim( AV31Parameter);
                      context.StatusMessage( context.GetMessage( "Parameter admin_pass: ", "")+"********");
                   }
@@ -1773,6 +1774,7 @@ namespace Jalnora.Security.API {
             while ( AV155GXV5 <= AV22FlagsCollection.Count )
             {
                AV21Flag = AV22FlagsCollection.GetString(AV155GXV5);
+               AV79OriginalFlag = AV21Flag;
                AV21Flag = StringUtil.Lower( AV21Flag);
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21Flag)) )
                {
@@ -1784,7 +1786,7 @@ namespace Jalnora.Security.API {
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "admin_pass", "")) )
                   {
-                     AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "admin_pass ", ""), " ");
+                     AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "(?i)admin_pass ", ""), " ");
                      AV11AdminPass = StringUtil.Trim( AV31Parameter);
                      context.StatusMessage( context.GetMessage( "Parameter admin_pass: ", "")+"********");
                   }
@@ -1935,6 +1937,7 @@ namespace Jalnora.Security.API {
             while ( AV159GXV8 <= AV22FlagsCollection.Count )
             {
                AV21Flag = AV22FlagsCollection.GetString(AV159GXV8);
+               AV79OriginalFlag = AV21Flag;
                AV21Flag = StringUtil.Lower( AV21Flag);
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21Flag)) )
                {
@@ -1946,7 +1949,7 @@ namespace Jalnora.Security.API {
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "admin_pass", "")) )
                   {
-                     AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "admin_pass ", ""), " ");
+                     AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "(?i)admin_pass ", ""), " ");
                      AV11AdminPass = StringUtil.Trim( AV31Parameter);
                      context.StatusMessage( context.GetMessage( "Parameter admin_pass: ", "")+"********");
                   }
@@ -2030,6 +2033,7 @@ namespace Jalnora.Security.API {
             while ( AV161GXV10 <= AV22FlagsCollection.Count )
             {
                AV21Flag = AV22FlagsCollection.GetString(AV161GXV10);
+               AV79OriginalFlag = AV21Flag;
                AV21Flag = StringUtil.Lower( AV21Flag);
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21Flag)) )
                {
@@ -2041,7 +2045,7 @@ namespace Jalnora.Security.API {
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "admin_pass", "")) )
                   {
-                     AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "admin_pass ", ""), " ");
+                     AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "(?i)admin_pass ", ""), " ");
                      AV11AdminPass = StringUtil.Trim( AV31Parameter);
                      context.StatusMessage( context.GetMessage( "Parameter admin_pass: ", "")+"********");
                   }
