@@ -49,6 +49,11 @@ namespace AgamDeployTool.Tests
 			Assert.DoesNotContain("old", file);
 			Assert.Contains("<ConnectionName>Reports</ConnectionName>\n      <UserName>repuser</UserName>\n      <UserPassword>reppass</UserPassword>\n      <RepositoryGUID>" + Sales + "</RepositoryGUID>", file);
 			Assert.DoesNotContain("missing", file);
+
+			(code, output) = Tool.RunIn(folder, "-updateconnectionfile", "-admin_name", "admin", "-admin_pass", "wrong", "-target", "app", "-connections", Sales + ",salesapp");
+			Assert.Equal(1, code);
+			Assert.Contains("Error updating connection file\nError code:1\nError messages:[\"Login failed", output);
+			Assert.DoesNotContain("salesapp", File.ReadAllText(Path.Combine(folder, "app", "connection.gam")));
 		}
 
 		[Fact]

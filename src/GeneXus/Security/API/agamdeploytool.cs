@@ -1695,6 +1695,12 @@ namespace GeneXus.Security.API
 							AV166GXV9 = (int)(AV166GXV9+1);
 						}
 						new dp_wwconnectionfileinternal(context ).execute(  AV63ConnectionFileInputSDT.ToJSonString(false, true), out  AV122Result) ;
+						if ( AV122Result.gxTpr_Status.gxTpr_Code != 0 )
+						{
+							this.context.StatusMessage( this.context.GetMessage( "Error updating connection file", ""));
+							this.context.StatusMessage( this.context.GetMessage( "Error code:", "")+AV122Result.gxTpr_Status.gxTpr_Code);
+							this.context.StatusMessage( this.context.GetMessage( "Error messages:", "")+AV122Result.gxTpr_Status.gxTpr_Errors.ToJSonString(false));
+						}
 					}
 					else
 					{

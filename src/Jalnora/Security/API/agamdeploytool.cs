@@ -2019,6 +2019,12 @@ namespace Jalnora.Security.API {
                      AV160GXV9 = (int)(AV160GXV9+1);
                   }
                   new dp_wwconnectionfileinternal(context ).execute(  AV63ConnectionFileInputSDT.ToJSonString(false), out  AV122Result) ;
+                  if ( AV122Result.gxTpr_Status.gxTpr_Code != 0 )
+                  {
+                     context.StatusMessage( context.GetMessage( "Error updating connection file", ""));
+                     context.StatusMessage( context.GetMessage( "Error code:", "")+AV122Result.gxTpr_Status.gxTpr_Code);
+                     context.StatusMessage( context.GetMessage( "Error messages:", "")+AV122Result.gxTpr_Status.gxTpr_Errors.ToJSonString(false));
+                  }
                }
                else
                {
