@@ -129,5 +129,11 @@ namespace GeneXus.XML
 				return "";
 			}
 		}
+
+		public void Close( )
+		{
+			reader?.Dispose();
+			reader = null;
+		}
 	}
 }

@@ -1830,6 +1830,7 @@ namespace GeneXus.Security.API
 				AV142XMLReader.Open(AV124XMLConfigPath);
 				AV142XMLReader.Read();
 				AV141XmlString = AV142XMLReader.ReadRawXML();
+				AV142XMLReader.Close();
 				// Boolean words of any case are lowercased before parsing, because FromXml only
 				// accepts lowercase true/false. The word match also lowercases any standalone
 				// "True" or "FALSE" inside text values.

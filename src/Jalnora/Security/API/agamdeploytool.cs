@@ -2140,6 +2140,7 @@ namespace Jalnora.Security.API {
             AV142XMLReader.Open(AV124XMLConfigPath);
             AV142XMLReader.Read();
             AV141XmlString = AV142XMLReader.ReadRawXML();
+            AV142XMLReader.Close();
             // True and false in any letter case are lower-cased before parsing, so the XML loader
             // sees the boolean form it reads. The \b word boundaries leave longer words such as
             // "trueness" alone.
