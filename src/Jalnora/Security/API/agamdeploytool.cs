@@ -2688,7 +2688,7 @@ namespace Jalnora.Security.API {
             new ParDef("AV117RepId",GXType.NChar,32,0)
             };
             def= new CursorDef[] {
-                new CursorDef("P00HB2", "SELECT [RepId], [RepGUID], [AppGUID], [AppId] FROM [App] WITH (NOLOCK) WHERE [RepId] = @AV117RepId ORDER BY [AppGUID] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00HB2,100, GxCacheFrequency.OFF ,true,false )
+                new CursorDef("P00HB2", "SELECT [RepId], [RepGUID], [AppGUID], [AppId] FROM [App] WITH (NOLOCK) WHERE [RepGUID] = @AV117RepId ORDER BY [AppGUID] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00HB2,100, GxCacheFrequency.OFF ,true,false )
              };
          }
       }
