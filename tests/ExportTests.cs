@@ -75,6 +75,7 @@ namespace AgamDeployTool.Tests
 			(code, output) = Tool.RunIn(folder, "-export", "-admin_name", "admin", "-admin_pass", "secret", "-target", "out", "-pkg_name", "p", "-rep_guid", "f0000000-0000-0000-0000-000000000000");
 			Assert.Equal(1, code);
 			Assert.Contains("Repository not found: f0000000-0000-0000-0000-000000000000", output);
+			Assert.False(File.Exists(Path.Combine(folder, "out", "p.gpkg")));
 		}
 	}
 }

@@ -1554,8 +1554,9 @@ namespace GeneXus.Security.API
 						}
 						pr_default.close(0);
 					}
-					// Export data is written into "<target>/Data". It is zipped into
-					// "<target>/<pkg_name>.gpkg" and then removed the same way as on import.
+					// Export data is written into "<target>/Data". When the export succeeded, it is
+					// zipped into "<target>/<pkg_name>.gpkg"; it is then removed the same way as on
+					// import.
 					AV67DataDir = StringUtil.Trim( AV123TargetDir)+this.context.GetMessage( "/Data", "");
 					AV68DataDirectory.Source = AV67DataDir;
 					AV68DataDirectory.Create();
@@ -1590,7 +1591,10 @@ namespace GeneXus.Security.API
 					}
 					new dp_exportgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV67DataDir,  AV71ExportUsers,  AV70ExportRoles,  AV117RepId,  AV15Apps,  AV66CustomRoles,  AV148ExportEventSubscriptions,  AV29IsVerboseMode) ;
 					AV80PackageDir = StringUtil.Trim( AV123TargetDir)+"/"+StringUtil.Trim( AV81PackageName)+this.context.GetMessage( ".gpkg", "");
-					new zipdirectory(context ).execute(  AV67DataDir,  AV80PackageDir) ;
+					if ( GXRuntime.ExitCode == 0 )
+					{
+						new zipdirectory(context ).execute(  AV67DataDir,  AV80PackageDir) ;
+					}
 					AV164GXV7 = 1;
 					AV163GXV6 = AV68DataDirectory.GetFiles("");
 					while ( AV164GXV7 <= AV163GXV6.ItemCount )

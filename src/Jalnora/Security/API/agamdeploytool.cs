@@ -1905,8 +1905,9 @@ namespace Jalnora.Security.API {
             // export itself is skipped.
             if ( ! AV27isHelpFlag && ! AV26isError )
             {
-               // Export data is written to "<target>\Data" first, then zipped to
-               // "<target>\<pkg_name>.gpkg". The working folder's files are deleted afterwards.
+               // Export data is written to "<target>\Data" first, then, when the export succeeded,
+               // zipped to "<target>\<pkg_name>.gpkg". The working folder's files are deleted
+               // afterwards.
                AV67DataDir = StringUtil.Trim( AV123TargetDir) + context.GetMessage( "\\Data", "");
                AV68DataDirectory.Source = AV67DataDir;
                AV68DataDirectory.Create();
@@ -1917,7 +1918,10 @@ namespace Jalnora.Security.API {
                   AV81PackageName = context.GetMessage( "GAM_package_GAMPackage", "");
                }
                AV80PackageDir = StringUtil.Trim( AV123TargetDir) + "\\" + StringUtil.Trim( AV81PackageName) + context.GetMessage( ".gpkg", "");
-               new zipdirectory(context ).execute(  AV67DataDir,  AV80PackageDir) ;
+               if ( GX.GXRuntime.ExitCode == 0 )
+               {
+                  new zipdirectory(context ).execute(  AV67DataDir,  AV80PackageDir) ;
+               }
                AV157GXV6 = AV68DataDirectory.GetFiles("");
                AV158GXV7 = 1;
                while ( AV158GXV7 <= AV157GXV6.ItemCount )
