@@ -298,7 +298,7 @@ namespace GeneXus.Security.API
 			string aP49_Parm50 = new string (' ', 0) ;
 			if ( 0 < args.Length )
 			{
-				aP0_Parm1 = (string)(args[0]);
+				aP0_Parm1 = args[0];
 			}
 			else
 			{
@@ -306,7 +306,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 1 < args.Length )
 			{
-				aP1_Parm2 = (string)(args[1]);
+				aP1_Parm2 = args[1];
 			}
 			else
 			{
@@ -314,7 +314,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 2 < args.Length )
 			{
-				aP2_Parm3 = (string)(args[2]);
+				aP2_Parm3 = args[2];
 			}
 			else
 			{
@@ -322,7 +322,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 3 < args.Length )
 			{
-				aP3_Parm4 = (string)(args[3]);
+				aP3_Parm4 = args[3];
 			}
 			else
 			{
@@ -330,7 +330,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 4 < args.Length )
 			{
-				aP4_Parm5 = (string)(args[4]);
+				aP4_Parm5 = args[4];
 			}
 			else
 			{
@@ -338,7 +338,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 5 < args.Length )
 			{
-				aP5_Parm6 = (string)(args[5]);
+				aP5_Parm6 = args[5];
 			}
 			else
 			{
@@ -346,7 +346,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 6 < args.Length )
 			{
-				aP6_Parm7 = (string)(args[6]);
+				aP6_Parm7 = args[6];
 			}
 			else
 			{
@@ -354,7 +354,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 7 < args.Length )
 			{
-				aP7_Parm8 = (string)(args[7]);
+				aP7_Parm8 = args[7];
 			}
 			else
 			{
@@ -362,7 +362,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 8 < args.Length )
 			{
-				aP8_Parm9 = (string)(args[8]);
+				aP8_Parm9 = args[8];
 			}
 			else
 			{
@@ -370,7 +370,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 9 < args.Length )
 			{
-				aP9_Parm10 = (string)(args[9]);
+				aP9_Parm10 = args[9];
 			}
 			else
 			{
@@ -378,7 +378,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 10 < args.Length )
 			{
-				aP10_Parm11 = (string)(args[10]);
+				aP10_Parm11 = args[10];
 			}
 			else
 			{
@@ -386,7 +386,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 11 < args.Length )
 			{
-				aP11_Parm12 = (string)(args[11]);
+				aP11_Parm12 = args[11];
 			}
 			else
 			{
@@ -394,7 +394,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 12 < args.Length )
 			{
-				aP12_Parm13 = (string)(args[12]);
+				aP12_Parm13 = args[12];
 			}
 			else
 			{
@@ -402,7 +402,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 13 < args.Length )
 			{
-				aP13_Parm14 = (string)(args[13]);
+				aP13_Parm14 = args[13];
 			}
 			else
 			{
@@ -410,7 +410,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 14 < args.Length )
 			{
-				aP14_Parm15 = (string)(args[14]);
+				aP14_Parm15 = args[14];
 			}
 			else
 			{
@@ -418,7 +418,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 15 < args.Length )
 			{
-				aP15_Parm16 = (string)(args[15]);
+				aP15_Parm16 = args[15];
 			}
 			else
 			{
@@ -426,7 +426,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 16 < args.Length )
 			{
-				aP16_Parm17 = (string)(args[16]);
+				aP16_Parm17 = args[16];
 			}
 			else
 			{
@@ -434,7 +434,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 17 < args.Length )
 			{
-				aP17_Parm18 = (string)(args[17]);
+				aP17_Parm18 = args[17];
 			}
 			else
 			{
@@ -442,7 +442,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 18 < args.Length )
 			{
-				aP18_Parm19 = (string)(args[18]);
+				aP18_Parm19 = args[18];
 			}
 			else
 			{
@@ -450,7 +450,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 19 < args.Length )
 			{
-				aP19_Parm20 = (string)(args[19]);
+				aP19_Parm20 = args[19];
 			}
 			else
 			{
@@ -458,7 +458,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 20 < args.Length )
 			{
-				aP20_Parm21 = (string)(args[20]);
+				aP20_Parm21 = args[20];
 			}
 			else
 			{
@@ -466,7 +466,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 21 < args.Length )
 			{
-				aP21_Parm22 = (string)(args[21]);
+				aP21_Parm22 = args[21];
 			}
 			else
 			{
@@ -474,7 +474,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 22 < args.Length )
 			{
-				aP22_Parm23 = (string)(args[22]);
+				aP22_Parm23 = args[22];
 			}
 			else
 			{
@@ -482,7 +482,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 23 < args.Length )
 			{
-				aP23_Parm24 = (string)(args[23]);
+				aP23_Parm24 = args[23];
 			}
 			else
 			{
@@ -490,7 +490,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 24 < args.Length )
 			{
-				aP24_Parm25 = (string)(args[24]);
+				aP24_Parm25 = args[24];
 			}
 			else
 			{
@@ -498,7 +498,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 25 < args.Length )
 			{
-				aP25_Parm26 = (string)(args[25]);
+				aP25_Parm26 = args[25];
 			}
 			else
 			{
@@ -506,7 +506,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 26 < args.Length )
 			{
-				aP26_Parm27 = (string)(args[26]);
+				aP26_Parm27 = args[26];
 			}
 			else
 			{
@@ -514,7 +514,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 27 < args.Length )
 			{
-				aP27_Parm28 = (string)(args[27]);
+				aP27_Parm28 = args[27];
 			}
 			else
 			{
@@ -522,7 +522,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 28 < args.Length )
 			{
-				aP28_Parm29 = (string)(args[28]);
+				aP28_Parm29 = args[28];
 			}
 			else
 			{
@@ -530,7 +530,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 29 < args.Length )
 			{
-				aP29_Parm30 = (string)(args[29]);
+				aP29_Parm30 = args[29];
 			}
 			else
 			{
@@ -538,7 +538,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 30 < args.Length )
 			{
-				aP30_Parm31 = (string)(args[30]);
+				aP30_Parm31 = args[30];
 			}
 			else
 			{
@@ -546,7 +546,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 31 < args.Length )
 			{
-				aP31_Parm32 = (string)(args[31]);
+				aP31_Parm32 = args[31];
 			}
 			else
 			{
@@ -554,7 +554,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 32 < args.Length )
 			{
-				aP32_Parm33 = (string)(args[32]);
+				aP32_Parm33 = args[32];
 			}
 			else
 			{
@@ -562,7 +562,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 33 < args.Length )
 			{
-				aP33_Parm34 = (string)(args[33]);
+				aP33_Parm34 = args[33];
 			}
 			else
 			{
@@ -570,7 +570,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 34 < args.Length )
 			{
-				aP34_Parm35 = (string)(args[34]);
+				aP34_Parm35 = args[34];
 			}
 			else
 			{
@@ -578,7 +578,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 35 < args.Length )
 			{
-				aP35_Parm36 = (string)(args[35]);
+				aP35_Parm36 = args[35];
 			}
 			else
 			{
@@ -586,7 +586,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 36 < args.Length )
 			{
-				aP36_Parm37 = (string)(args[36]);
+				aP36_Parm37 = args[36];
 			}
 			else
 			{
@@ -594,7 +594,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 37 < args.Length )
 			{
-				aP37_Parm38 = (string)(args[37]);
+				aP37_Parm38 = args[37];
 			}
 			else
 			{
@@ -602,7 +602,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 38 < args.Length )
 			{
-				aP38_Parm39 = (string)(args[38]);
+				aP38_Parm39 = args[38];
 			}
 			else
 			{
@@ -610,7 +610,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 39 < args.Length )
 			{
-				aP39_Parm40 = (string)(args[39]);
+				aP39_Parm40 = args[39];
 			}
 			else
 			{
@@ -618,7 +618,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 40 < args.Length )
 			{
-				aP40_Parm41 = (string)(args[40]);
+				aP40_Parm41 = args[40];
 			}
 			else
 			{
@@ -626,7 +626,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 41 < args.Length )
 			{
-				aP41_Parm42 = (string)(args[41]);
+				aP41_Parm42 = args[41];
 			}
 			else
 			{
@@ -634,7 +634,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 42 < args.Length )
 			{
-				aP42_Parm43 = (string)(args[42]);
+				aP42_Parm43 = args[42];
 			}
 			else
 			{
@@ -642,7 +642,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 43 < args.Length )
 			{
-				aP43_Parm44 = (string)(args[43]);
+				aP43_Parm44 = args[43];
 			}
 			else
 			{
@@ -650,7 +650,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 44 < args.Length )
 			{
-				aP44_Parm45 = (string)(args[44]);
+				aP44_Parm45 = args[44];
 			}
 			else
 			{
@@ -658,7 +658,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 45 < args.Length )
 			{
-				aP45_Parm46 = (string)(args[45]);
+				aP45_Parm46 = args[45];
 			}
 			else
 			{
@@ -666,7 +666,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 46 < args.Length )
 			{
-				aP46_Parm47 = (string)(args[46]);
+				aP46_Parm47 = args[46];
 			}
 			else
 			{
@@ -674,7 +674,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 47 < args.Length )
 			{
-				aP47_Parm48 = (string)(args[47]);
+				aP47_Parm48 = args[47];
 			}
 			else
 			{
@@ -682,7 +682,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 48 < args.Length )
 			{
-				aP48_Parm49 = (string)(args[48]);
+				aP48_Parm49 = args[48];
 			}
 			else
 			{
@@ -690,7 +690,7 @@ namespace GeneXus.Security.API
 			}
 			if ( 49 < args.Length )
 			{
-				aP49_Parm50 = (string)(args[49]);
+				aP49_Parm50 = args[49];
 			}
 			else
 			{
@@ -1227,7 +1227,7 @@ namespace GeneXus.Security.API
 							if (true) break;
 						}
 					}
-					AV157GXV1 = (int)(AV157GXV1+1);
+					AV157GXV1 = AV157GXV1+1;
 				}
 				if ( ( ! this.AV27isHelpFlag ) && ( ! this.AV26isError ) )
 				{
@@ -1317,7 +1317,7 @@ namespace GeneXus.Security.API
 					{
 						this.AV61auxFile = AV158GXV2.Item(AV159GXV3);
 						this.AV61auxFile.Delete();
-						AV159GXV3 = (int)(AV159GXV3+1);
+						AV159GXV3 = AV159GXV3+1;
 					}
 					AV68DataDirectory.Delete();
 					// __package_params__.json is expected to be extracted alongside the Data
@@ -1388,7 +1388,7 @@ namespace GeneXus.Security.API
 							if (true) break;
 						}
 					}
-					AV160GXV4 = (int)(AV160GXV4+1);
+					AV160GXV4 = AV160GXV4+1;
 				}
 				if ( ( ! this.AV27isHelpFlag ) && ( ! this.AV26isError ) )
 				{
@@ -1519,7 +1519,7 @@ namespace GeneXus.Security.API
 							if (true) break;
 						}
 					}
-					AV161GXV5 = (int)(AV161GXV5+1);
+					AV161GXV5 = AV161GXV5+1;
 				}
 				if ( ( ! this.AV27isHelpFlag ) && ( ! this.AV26isError ) )
 				{
@@ -1601,7 +1601,7 @@ namespace GeneXus.Security.API
 					{
 						this.AV61auxFile = AV163GXV6.Item(AV164GXV7);
 						this.AV61auxFile.Delete();
-						AV164GXV7 = (int)(AV164GXV7+1);
+						AV164GXV7 = AV164GXV7+1;
 					}
 					AV68DataDirectory.Delete();
 				}
@@ -1669,7 +1669,7 @@ namespace GeneXus.Security.API
 							if (true) break;
 						}
 					}
-					AV165GXV8 = (int)(AV165GXV8+1);
+					AV165GXV8 = AV165GXV8+1;
 				}
 				// updateconnectionfile never sets AV26isError, because unknown flags are skipped
 				// here. Only help prevents the update.
@@ -1696,7 +1696,7 @@ namespace GeneXus.Security.API
 							AV75Filter.gxTpr_Repository = AV121RepositoryAndConnectionName.GetString(1);
 							AV75Filter.gxTpr_Connectionname = AV121RepositoryAndConnectionName.GetString(2);
 							AV63ConnectionFileInputSDT.gxTpr_Filters.Add(AV75Filter, 0);
-							AV166GXV9 = (int)(AV166GXV9+1);
+							AV166GXV9 = AV166GXV9+1;
 						}
 						new dp_wwconnectionfileinternal(context ).execute(  AV63ConnectionFileInputSDT.ToJSonString(false, true), out  AV122Result) ;
 						if ( AV122Result.gxTpr_Status.gxTpr_Code != 0 )
@@ -1760,7 +1760,7 @@ namespace GeneXus.Security.API
 							if (true) break;
 						}
 					}
-					AV167GXV10 = (int)(AV167GXV10+1);
+					AV167GXV10 = AV167GXV10+1;
 				}
 				if ( ( ! this.AV27isHelpFlag ) && ( ! this.AV26isError ) )
 				{
@@ -1936,12 +1936,12 @@ namespace GeneXus.Security.API
 							AV168GXV11 = 1;
 							while ( AV168GXV11 <= AV69DP_Parms.gxTpr_Importsettings.gxTpr_Applications.Count )
 							{
-								AV55CustomApp = ((SdtDP_Parms_ImportSettings_Application)AV69DP_Parms.gxTpr_Importsettings.gxTpr_Applications.Item(AV168GXV11));
+								AV55CustomApp = AV69DP_Parms.gxTpr_Importsettings.gxTpr_Applications.Item(AV168GXV11);
 								// This builds the same ";guid,perm" format that the
 								// imp_apps_details flag uses. The leading ";" gives an empty first
 								// item, which S131 skips.
 								AV60AppsDetails = AV60AppsDetails+";"+AV55CustomApp.gxTpr_Id+","+StringUtil.BoolToStr( AV55CustomApp.gxTpr_Importpermissions);
-								AV168GXV11 = (int)(AV168GXV11+1);
+								AV168GXV11 = AV168GXV11+1;
 							}
 						}
 					}
@@ -1967,7 +1967,7 @@ namespace GeneXus.Security.API
 						{
 							AV65CustomAppGUID = AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Applications.gxTpr_Appid.GetString(AV169GXV12);
 							AV15Apps = AV15Apps+ "," + StringUtil.Trim( AV65CustomAppGUID);
-							AV169GXV12 = (int)(AV169GXV12+1);
+							AV169GXV12 = AV169GXV12+1;
 						}
 					}
 				}
@@ -2047,7 +2047,7 @@ namespace GeneXus.Security.API
 						AV20CustomImportType.gxTpr_Updateapplication = true;
 						AV53ImportAppsSDT.gxTpr_Customimporttype.Add(AV20CustomImportType, 0);
 					}
-					AV170GXV13 = (int)(AV170GXV13+1);
+					AV170GXV13 = AV170GXV13+1;
 				}
 				AV53ImportAppsSDT.gxTpr_Importtype = "C";
 			}
@@ -2077,18 +2077,18 @@ namespace GeneXus.Security.API
 			AV171GXV14 = 1;
 			while ( AV171GXV14 <= AV122Result.gxTpr_Repconnections.Count )
 			{
-				AV143RepConnection = ((SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem)AV122Result.gxTpr_Repconnections.Item(AV171GXV14));
+				AV143RepConnection = AV122Result.gxTpr_Repconnections.Item(AV171GXV14);
 				this.context.StatusMessage( this.context.GetMessage( "Repository-> Name: ", "")+StringUtil.Trim( AV143RepConnection.gxTpr_Repositoryname)+this.context.GetMessage( " / GUID: ", "")+StringUtil.Trim( AV143RepConnection.gxTpr_Repository));
 				this.context.StatusMessage( this.context.GetMessage( "Connections: ", ""));
 				AV172GXV15 = 1;
 				while ( AV172GXV15 <= AV143RepConnection.gxTpr_Connections.Count )
 				{
-					AV144Connection = ((SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection)AV143RepConnection.gxTpr_Connections.Item(AV172GXV15));
+					AV144Connection = AV143RepConnection.gxTpr_Connections.Item(AV172GXV15);
 					this.context.StatusMessage( this.context.GetMessage( "\tName: ", "")+StringUtil.Trim( AV144Connection.gxTpr_Connectionname)+this.context.GetMessage( " / Type: ", "")+StringUtil.Trim( AV144Connection.gxTpr_Connectiontype));
-					AV172GXV15 = (int)(AV172GXV15+1);
+					AV172GXV15 = AV172GXV15+1;
 				}
 				this.context.StatusMessage( " ");
-				AV171GXV14 = (int)(AV171GXV14+1);
+				AV171GXV14 = AV171GXV14+1;
 			}
 			this.context.StatusMessage( this.context.GetMessage( ">>> Success", ""));
 		}

@@ -326,7 +326,7 @@ namespace GeneXus.Security.API
 					}
 					pr_default.close(8);
 				}
-				AV39i = (int)(AV39i+1);
+				AV39i = AV39i+1;
 			}
 			if ( AV16ExportEventSubscriptions )
 			{

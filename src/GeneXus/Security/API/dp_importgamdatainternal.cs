@@ -202,7 +202,7 @@ namespace GeneXus.Security.API
 					AV50AuthenticationType = AV43AuthenticationTypes.Item(AV36i);
 					pr_default.execute(2, new Object[] {AV31RepId, AV50AuthenticationType.gxTpr_Name, AV50AuthenticationType.gxTpr_Type, AV50AuthenticationType.gxTpr_Functionid, AV50AuthenticationType.gxTpr_Isenabled, AV50AuthenticationType.gxTpr_Description});
 					Verbose("authentication type", AV50AuthenticationType.gxTpr_Name, "");
-					AV36i = (int)(AV36i+1);
+					AV36i = AV36i+1;
 				}
 			}
 			if ( AV13UpdateSecurityPolicy )
@@ -213,7 +213,7 @@ namespace GeneXus.Security.API
 					AV51SecurityPolicy = AV44SecurityPolicies.Item(AV36i);
 					pr_default.execute(3, new Object[] {AV31RepId, AV51SecurityPolicy.gxTpr_Guid, AV51SecurityPolicy.gxTpr_Name, AV51SecurityPolicy.gxTpr_Description, AV51SecurityPolicy.gxTpr_Sessiontimeout, AV51SecurityPolicy.gxTpr_Periodchangepassword, AV51SecurityPolicy.gxTpr_Minimumlengthpassword, AV51SecurityPolicy.gxTpr_Amounthistorypassword});
 					Verbose("security policy", AV51SecurityPolicy.gxTpr_Name, AV51SecurityPolicy.gxTpr_Guid);
-					AV36i = (int)(AV36i+1);
+					AV36i = AV36i+1;
 				}
 			}
 			/* 'APPLICATIONS' */
@@ -235,24 +235,24 @@ namespace GeneXus.Security.API
 							AV34isOk = true;
 							AV35ImportPermissions = AV41AppsToImport.gxTpr_Customimporttype.Item(AV37j).gxTpr_Importpermissions;
 						}
-						AV37j = (int)(AV37j+1);
+						AV37j = AV37j+1;
 					}
 				}
 				if ( AV34isOk )
 				{
 					pr_default.execute(4, new Object[] {AV31RepId, AV56Application.gxTpr_Guid, AV56Application.gxTpr_Name, AV56Application.gxTpr_Description, AV56Application.gxTpr_Version});
 					Verbose("application", AV56Application.gxTpr_Name, AV56Application.gxTpr_Guid);
-					AV39Applications = (int)(AV39Applications+1);
+					AV39Applications = AV39Applications+1;
 					AV37j = 1;
 					while ( AV35ImportPermissions && ( AV37j <= AV56Application.gxTpr_Permissions.Count ) )
 					{
 						AV57AppPermission = AV56Application.gxTpr_Permissions.Item(AV37j);
 						pr_default.execute(5, new Object[] {AV31RepId, AV56Application.gxTpr_Guid, AV57AppPermission.gxTpr_Guid, AV57AppPermission.gxTpr_Name, AV57AppPermission.gxTpr_Description, AV57AppPermission.gxTpr_Defaulttype});
 						Verbose("permission", AV57AppPermission.gxTpr_Name, AV57AppPermission.gxTpr_Guid);
-						AV37j = (int)(AV37j+1);
+						AV37j = AV37j+1;
 					}
 				}
-				AV36i = (int)(AV36i+1);
+				AV36i = AV36i+1;
 			}
 			if ( AV15UpdateRoles )
 			{
@@ -268,9 +268,9 @@ namespace GeneXus.Security.API
 					{
 						AV54RolePermission = AV53Role.gxTpr_Permissions.Item(AV37j);
 						pr_default.execute(7, new Object[] {AV31RepId, AV53Role.gxTpr_Guid, AV54RolePermission.gxTpr_Applicationguid, AV54RolePermission.gxTpr_Permissionguid, AV54RolePermission.gxTpr_Type});
-						AV37j = (int)(AV37j+1);
+						AV37j = AV37j+1;
 					}
-					AV36i = (int)(AV36i+1);
+					AV36i = AV36i+1;
 				}
 			}
 			if ( AV14UpdateUser )
@@ -292,12 +292,12 @@ namespace GeneXus.Security.API
 						while ( AV37j <= AV55User.gxTpr_Roles.Count )
 						{
 							pr_default.execute(10, new Object[] {AV31RepId, AV55User.gxTpr_Guid, AV55User.gxTpr_Roles.GetString(AV37j)});
-							AV37j = (int)(AV37j+1);
+							AV37j = AV37j+1;
 						}
 						Verbose("user", AV55User.gxTpr_Name, AV55User.gxTpr_Guid);
-						AV38Users = (int)(AV38Users+1);
+						AV38Users = AV38Users+1;
 					}
-					AV36i = (int)(AV36i+1);
+					AV36i = AV36i+1;
 				}
 			}
 			if ( AV16UpdateEventSubscriptions )
@@ -308,7 +308,7 @@ namespace GeneXus.Security.API
 					AV58EventSubscription = AV49EventSubscriptions.Item(AV36i);
 					pr_default.execute(11, new Object[] {AV31RepId, AV58EventSubscription.gxTpr_Guid, AV58EventSubscription.gxTpr_Event, AV58EventSubscription.gxTpr_Description, AV58EventSubscription.gxTpr_Program, AV58EventSubscription.gxTpr_Isenabled});
 					Verbose("event subscription", AV58EventSubscription.gxTpr_Event, AV58EventSubscription.gxTpr_Guid);
-					AV36i = (int)(AV36i+1);
+					AV36i = AV36i+1;
 				}
 			}
 			/* 'ADMINISTRATORROLE' */
@@ -340,7 +340,7 @@ namespace GeneXus.Security.API
 					pr_default.execute(15, new Object[] {AV31RepId, AV52Connection.gxTpr_Name, AV52Connection.gxTpr_Username, AV52Connection.gxTpr_Userpassword, AV52Connection.gxTpr_Type});
 					new writeconnectionfile(context ).execute(  AV21pConnectionGamFilePath,  AV52Connection.gxTpr_Name,  AV52Connection.gxTpr_Username,  AV52Connection.gxTpr_Userpassword,  AV32RepGUID) ;
 					Verbose("connection", AV52Connection.gxTpr_Name, "");
-					AV36i = (int)(AV36i+1);
+					AV36i = AV36i+1;
 				}
 			}
 			if ( AV20GenerateDefaultConnection )

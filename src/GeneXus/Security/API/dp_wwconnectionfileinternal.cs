@@ -112,16 +112,16 @@ namespace GeneXus.Security.API
 						else
 						{
 							new writeconnectionfile(context ).execute(  AV14FilePath,  P00WW3_A40RepConName[0],  P00WW3_A41RepConUser[0],  P00WW3_A42RepConPwd[0],  StringUtil.Trim( AV11Filter.gxTpr_Repository)) ;
-							AV17Written = (int)(AV17Written+1);
+							AV17Written = AV17Written+1;
 						}
 						pr_default.close(1);
-						AV16j = (int)(AV16j+1);
+						AV16j = AV16j+1;
 					}
 					if ( AV17Written > 0 )
 					{
 						this.context.StatusMessage( this.context.GetMessage( "Connection file written: ", "")+AV14FilePath+" ("+AV17Written+" connections)");
 					}
-					AV15i = (int)(AV15i+1);
+					AV15i = AV15i+1;
 				}
 			}
 			else

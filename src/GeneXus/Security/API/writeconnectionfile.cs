@@ -58,7 +58,7 @@ namespace GeneXus.Security.API
 				{
 					AV10ConnectionFile.gxTpr_Connections.RemoveItem(AV11i);
 				}
-				AV11i = (int)(AV11i-1);
+				AV11i = AV11i-1;
 			}
 			AV10ConnectionFile.gxTpr_Connections.Add(AV9Connection, 0);
 			Directory.CreateDirectory(Path.GetDirectoryName(AV8FilePath));

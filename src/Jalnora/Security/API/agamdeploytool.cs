@@ -1536,7 +1536,7 @@ namespace Jalnora.Security.API {
                      context.StatusMessage( context.GetMessage( "Parameter xml_config_file: ", "")+AV124XMLConfigPath);
                      // Setting the index past Count and then incrementing at the bottom ends the
                      // loop. Help and unsupported flags stop the scan the same way.
-                     AV151GXV1 = (int)(AV22FlagsCollection.Count+1);
+                     AV151GXV1 = AV22FlagsCollection.Count+1;
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "help", "")) )
                   {
@@ -1567,7 +1567,7 @@ namespace Jalnora.Security.API {
                      context.StatusMessage( context.GetMessage( "-connection_gam_file_path", ""));
                      context.StatusMessage( context.GetMessage( "-xml_config_file", ""));
                      AV27isHelpFlag = true;
-                     AV151GXV1 = (int)(AV22FlagsCollection.Count+1);
+                     AV151GXV1 = AV22FlagsCollection.Count+1;
                   }
                   else
                   {
@@ -1575,10 +1575,10 @@ namespace Jalnora.Security.API {
                      // first unknown flag is reported.
                      context.StatusMessage( context.GetMessage( "Flag not supported: ", "")+AV21Flag);
                      AV26isError = true;
-                     AV151GXV1 = (int)(AV22FlagsCollection.Count+1);
+                     AV151GXV1 = AV22FlagsCollection.Count+1;
                   }
                }
-               AV151GXV1 = (int)(AV151GXV1+1);
+               AV151GXV1 = AV151GXV1+1;
             }
             // Help or any flag error means parsing only: no repository, unzip or import work
             // happens.
@@ -1650,7 +1650,7 @@ namespace Jalnora.Security.API {
                      if (true) return;
                   }
                   // The new-repository details are passed to the import as JSON text.
-                  AV36RepositoryCreateJson = (string)(AV35RepositoryCreate.ToJSonString(false));
+                  AV36RepositoryCreateJson = AV35RepositoryCreate.ToJSonString(false);
                }
                // S121 turns the apps choice into its JSON form in AV15Apps. It sets returnInSub
                // when custom is chosen with no application list, and the run then ends.
@@ -1691,7 +1691,7 @@ namespace Jalnora.Security.API {
                {
                   AV61auxFile = AV152GXV2.Item(AV153GXV3);
                   AV61auxFile.Delete();
-                  AV153GXV3 = (int)(AV153GXV3+1);
+                  AV153GXV3 = AV153GXV3+1;
                }
                AV68DataDirectory.Delete();
             }
@@ -1742,7 +1742,7 @@ namespace Jalnora.Security.API {
                         if (true) return;
                      }
                      context.StatusMessage( context.GetMessage( "Parameter xml_config_file: ", "")+AV124XMLConfigPath);
-                     AV154GXV4 = (int)(AV22FlagsCollection.Count+1);
+                     AV154GXV4 = AV22FlagsCollection.Count+1;
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "help", "")) )
                   {
@@ -1752,16 +1752,16 @@ namespace Jalnora.Security.API {
                      context.StatusMessage( context.GetMessage( "-connection_gam_file_path", ""));
                      context.StatusMessage( context.GetMessage( "-xml_config_file", ""));
                      AV27isHelpFlag = true;
-                     AV154GXV4 = (int)(AV22FlagsCollection.Count+1);
+                     AV154GXV4 = AV22FlagsCollection.Count+1;
                   }
                   else
                   {
                      context.StatusMessage( context.GetMessage( "Flag not supported: ", "")+AV21Flag);
                      AV26isError = true;
-                     AV154GXV4 = (int)(AV22FlagsCollection.Count+1);
+                     AV154GXV4 = AV22FlagsCollection.Count+1;
                   }
                }
-               AV154GXV4 = (int)(AV154GXV4+1);
+               AV154GXV4 = AV154GXV4+1;
             }
             if ( ! AV27isHelpFlag && ! AV26isError )
             {
@@ -1849,7 +1849,7 @@ namespace Jalnora.Security.API {
                         if (true) return;
                      }
                      context.StatusMessage( context.GetMessage( "Parameter xml_config_file: ", "")+AV124XMLConfigPath);
-                     AV155GXV5 = (int)(AV22FlagsCollection.Count+1);
+                     AV155GXV5 = AV22FlagsCollection.Count+1;
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "help", "")) )
                   {
@@ -1866,16 +1866,16 @@ namespace Jalnora.Security.API {
                      context.StatusMessage( context.GetMessage( "-pkg_name", ""));
                      context.StatusMessage( context.GetMessage( "-xml_config_file", ""));
                      AV27isHelpFlag = true;
-                     AV155GXV5 = (int)(AV22FlagsCollection.Count+1);
+                     AV155GXV5 = AV22FlagsCollection.Count+1;
                   }
                   else
                   {
                      context.StatusMessage( context.GetMessage( "Flag not supported: ", "")+AV21Flag);
                      AV26isError = true;
-                     AV155GXV5 = (int)(AV22FlagsCollection.Count+1);
+                     AV155GXV5 = AV22FlagsCollection.Count+1;
                   }
                }
-               AV155GXV5 = (int)(AV155GXV5+1);
+               AV155GXV5 = AV155GXV5+1;
             }
             // Full export forces users, roles and event subscriptions on. It also rebuilds the
             // application list from the database, replacing any -apps value.
@@ -1928,7 +1928,7 @@ namespace Jalnora.Security.API {
                {
                   AV61auxFile = AV157GXV6.Item(AV158GXV7);
                   AV61auxFile.Delete();
-                  AV158GXV7 = (int)(AV158GXV7+1);
+                  AV158GXV7 = AV158GXV7+1;
                }
                AV68DataDirectory.Delete();
             }
@@ -1980,7 +1980,7 @@ namespace Jalnora.Security.API {
                         if (true) return;
                      }
                      context.StatusMessage( context.GetMessage( "Parameter xml_config_file: ", "")+AV124XMLConfigPath);
-                     AV159GXV8 = (int)(AV22FlagsCollection.Count+1);
+                     AV159GXV8 = AV22FlagsCollection.Count+1;
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "help", "")) )
                   {
@@ -1991,10 +1991,10 @@ namespace Jalnora.Security.API {
                      context.StatusMessage( context.GetMessage( "-connections", ""));
                      context.StatusMessage( context.GetMessage( "-xml_config_file", ""));
                      AV27isHelpFlag = true;
-                     AV159GXV8 = (int)(AV22FlagsCollection.Count+1);
+                     AV159GXV8 = AV22FlagsCollection.Count+1;
                   }
                }
-               AV159GXV8 = (int)(AV159GXV8+1);
+               AV159GXV8 = AV159GXV8+1;
             }
             if ( ! AV27isHelpFlag && ! AV26isError )
             {
@@ -2020,7 +2020,7 @@ namespace Jalnora.Security.API {
                      AV75Filter.gxTpr_Repository = AV121RepositoryAndConnectionName.GetString(1);
                      AV75Filter.gxTpr_Connectionname = AV121RepositoryAndConnectionName.GetString(2);
                      AV63ConnectionFileInputSDT.gxTpr_Filters.Add(AV75Filter, 0);
-                     AV160GXV9 = (int)(AV160GXV9+1);
+                     AV160GXV9 = AV160GXV9+1;
                   }
                   new dp_wwconnectionfileinternal(context ).execute(  AV63ConnectionFileInputSDT.ToJSonString(false), out  AV122Result) ;
                   if ( AV122Result.gxTpr_Status.gxTpr_Code != 0 )
@@ -2070,7 +2070,7 @@ namespace Jalnora.Security.API {
                         if (true) return;
                      }
                      context.StatusMessage( context.GetMessage( "Parameter xml_config_file: ", "")+AV124XMLConfigPath);
-                     AV161GXV10 = (int)(AV22FlagsCollection.Count+1);
+                     AV161GXV10 = AV22FlagsCollection.Count+1;
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "help", "")) )
                   {
@@ -2079,10 +2079,10 @@ namespace Jalnora.Security.API {
                      context.StatusMessage( context.GetMessage( "-admin_pass", ""));
                      context.StatusMessage( context.GetMessage( "-xml_config_file", ""));
                      AV27isHelpFlag = true;
-                     AV161GXV10 = (int)(AV22FlagsCollection.Count+1);
+                     AV161GXV10 = AV22FlagsCollection.Count+1;
                   }
                }
-               AV161GXV10 = (int)(AV161GXV10+1);
+               AV161GXV10 = AV161GXV10+1;
             }
             if ( ! AV27isHelpFlag && ! AV26isError )
             {
@@ -2240,12 +2240,12 @@ namespace Jalnora.Security.API {
                      AV162GXV11 = 1;
                      while ( AV162GXV11 <= AV69DP_Parms.gxTpr_Importsettings.gxTpr_Applications.Count )
                      {
-                        AV55CustomApp = ((SdtDP_Parms_ImportSettings_Application)(AV69DP_Parms.gxTpr_Importsettings.gxTpr_Applications.Item(AV162GXV11)));
+                        AV55CustomApp = AV69DP_Parms.gxTpr_Importsettings.gxTpr_Applications.Item(AV162GXV11);
                         // This builds the same ";guid,permissions" text that -imp_apps_details
                         // would give, so S121 handles both sources alike. For example, two apps
                         // give ";A1,true;A2,false". The leading empty entry is skipped there.
                         AV60AppsDetails = AV60AppsDetails + ";" + AV55CustomApp.gxTpr_Id + "," + StringUtil.BoolToStr( AV55CustomApp.gxTpr_Importpermissions);
-                        AV162GXV11 = (int)(AV162GXV11+1);
+                        AV162GXV11 = AV162GXV11+1;
                      }
                   }
                   AV29IsVerboseMode = BooleanUtil.Val( AV69DP_Parms.gxTpr_Generalsettings.gxTpr_Verbose);
@@ -2271,7 +2271,7 @@ namespace Jalnora.Security.API {
                   {
                      AV65CustomAppGUID = AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Applications.gxTpr_Appid.GetString(AV163GXV12);
                      AV15Apps = AV15Apps + "," + StringUtil.Trim( AV65CustomAppGUID);
-                     AV163GXV12 = (int)(AV163GXV12+1);
+                     AV163GXV12 = AV163GXV12+1;
                   }
                }
             }
@@ -2322,7 +2322,7 @@ namespace Jalnora.Security.API {
                   AV20CustomImportType.gxTpr_Updateapplication = true;
                   AV53ImportAppsSDT.gxTpr_Customimporttype.Add(AV20CustomImportType, 0);
                }
-               AV164GXV13 = (int)(AV164GXV13+1);
+               AV164GXV13 = AV164GXV13+1;
             }
             AV53ImportAppsSDT.gxTpr_Importtype = "C";
          }
@@ -2343,18 +2343,18 @@ namespace Jalnora.Security.API {
          AV165GXV14 = 1;
          while ( AV165GXV14 <= AV122Result.gxTpr_Repconnections.Count )
          {
-            AV143RepConnection = ((SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem)(AV122Result.gxTpr_Repconnections.Item(AV165GXV14)));
+            AV143RepConnection = AV122Result.gxTpr_Repconnections.Item(AV165GXV14);
             context.StatusMessage( context.GetMessage( "Repository-> Name: ", "")+StringUtil.Trim( AV143RepConnection.gxTpr_Repositoryname)+context.GetMessage( " / GUID: ", "")+StringUtil.Trim( AV143RepConnection.gxTpr_Repository));
             context.StatusMessage( context.GetMessage( "Connections: ", ""));
             AV166GXV15 = 1;
             while ( AV166GXV15 <= AV143RepConnection.gxTpr_Connections.Count )
             {
-               AV144Connection = ((SdtDP_WWConnectionFileOutputSDT_RepConnectionsItem_Connection)(AV143RepConnection.gxTpr_Connections.Item(AV166GXV15)));
+               AV144Connection = AV143RepConnection.gxTpr_Connections.Item(AV166GXV15);
                context.StatusMessage( context.GetMessage( "\tName: ", "")+StringUtil.Trim( AV144Connection.gxTpr_Connectionname)+context.GetMessage( " / Type: ", "")+StringUtil.Trim( AV144Connection.gxTpr_Connectiontype));
-               AV166GXV15 = (int)(AV166GXV15+1);
+               AV166GXV15 = AV166GXV15+1;
             }
             context.StatusMessage( " ");
-            AV165GXV14 = (int)(AV165GXV14+1);
+            AV165GXV14 = AV165GXV14+1;
          }
          context.StatusMessage( context.GetMessage( ">>> Success", ""));
       }
