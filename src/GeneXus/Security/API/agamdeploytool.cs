@@ -87,7 +87,7 @@ namespace GeneXus.Security.API
 		private string AV21Flag ;
 		private string AV79OriginalFlag ;
 		private string AV31Parameter ;
-		private string AV34pPackageDirPath ;
+		private string AV34pPackageFilePath ;
 		private string AV50RepoCreate_Name ;
 		private string AV44RepoCreate_Namespace ;
 		private string AV47RepoCreate_AdminPass ;
@@ -109,16 +109,16 @@ namespace GeneXus.Security.API
 		private string AV15Apps ;
 		private string AV30Keys ;
 		private string AV123TargetDir ;
-		private string AV117RepId ;
+		private string AV117RepositoryGUID ;
 		private string AV66CustomRoles ;
 		private string AV81PackageName ;
 		private string scmdbuf ;
 		private string A285RepGUID ;
 		private string A311AppGUID ;
 		private string AV67DataDir ;
-		private string AV80PackageDir ;
+		private string AV80PackageFilePath ;
 		private string AV149FlagWithCase ;
-		private string AV64ConnsJson ;
+		private string AV64RepoConns ;
 		private string AV118RepoConn ;
 		private string AV141XmlString ;
 		private string AV65CustomAppGUID ;
@@ -1002,7 +1002,7 @@ namespace GeneXus.Security.API
 							// it with a space. The value is then trimmed. For example, "imp_users
 							// true" becomes "  true" and then "true".
 							this.AV31Parameter = GxRegex.Replace(this.AV79OriginalFlag,this.context.GetMessage( "file_path_package ", ""), " ");
-							AV34pPackageDirPath = StringUtil.Trim( this.AV31Parameter);
+							AV34pPackageFilePath = StringUtil.Trim( this.AV31Parameter);
 							this.context.StatusMessage( this.context.GetMessage( "Parameter file_path_package: ", "")+this.AV31Parameter);
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "imp_full ", "")) )
@@ -1293,8 +1293,8 @@ namespace GeneXus.Security.API
 						AV146RegEx2 = "[^\\/]*\\.(\\w+)$";
 						AV156PathSeparator = "/";
 					}
-					AV155OriFilePath = GxRegex.Replace(AV34pPackageDirPath, StringUtil.Trim( AV147RegEx), "");
-					AV78matches = GxRegex.Matches(AV34pPackageDirPath,StringUtil.Trim( AV146RegEx2));
+					AV155OriFilePath = GxRegex.Replace(AV34pPackageFilePath, StringUtil.Trim( AV147RegEx), "");
+					AV78matches = GxRegex.Matches(AV34pPackageFilePath,StringUtil.Trim( AV146RegEx2));
 					this.AV73FileName = ((GxRegexMatch)AV78matches.Item(1)).Value;
 					// The package is unzipped next to itself. The import then reads the "Data"
 					// folder inside that directory.
@@ -1446,8 +1446,8 @@ namespace GeneXus.Security.API
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "rep_guid ", "")) )
 						{
 							this.AV31Parameter = GxRegex.Replace(this.AV21Flag,this.context.GetMessage( "rep_guid ", ""), " ");
-							this.AV117RepId = StringUtil.Trim( this.AV31Parameter);
-							this.context.StatusMessage( this.context.GetMessage( "Parameter rep_guid: ", "")+this.AV117RepId);
+							this.AV117RepositoryGUID = StringUtil.Trim( this.AV31Parameter);
+							this.context.StatusMessage( this.context.GetMessage( "Parameter rep_guid: ", "")+this.AV117RepositoryGUID);
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, this.context.GetMessage( "apps ", "")) )
 						{
@@ -1540,7 +1540,7 @@ namespace GeneXus.Security.API
 						AV148ExportEventSubscriptions = true;
 						AV15Apps = "";
 						/* Using cursor P00HB2 */
-						pr_default.execute(0, new Object[] {AV117RepId});
+						pr_default.execute(0, new Object[] {AV117RepositoryGUID});
 						// Status 101 from the data store marks the end of the cursor rows.
 						while ( (pr_default.getStatus(0) != 101) )
 						{
@@ -1578,7 +1578,7 @@ namespace GeneXus.Security.API
 					AV152DebugMessage = AV152DebugMessage+this.context.GetMessage( "&DataDir:", "")+AV67DataDir+" - ";
 					AV152DebugMessage = AV152DebugMessage+this.context.GetMessage( "&ExportUsers:", "")+StringUtil.BoolToStr( AV71ExportUsers)+" - ";
 					AV152DebugMessage = AV152DebugMessage+this.context.GetMessage( "&ExportRoles:", "")+StringUtil.BoolToStr( AV70ExportRoles)+" - ";
-					AV152DebugMessage = AV152DebugMessage+this.context.GetMessage( "&RepId:", "")+AV117RepId+" - ";
+					AV152DebugMessage = AV152DebugMessage+this.context.GetMessage( "&RepId:", "")+AV117RepositoryGUID+" - ";
 					AV152DebugMessage = AV152DebugMessage+this.context.GetMessage( "&Apps:", "")+AV15Apps+" - ";
 					AV152DebugMessage = AV152DebugMessage+this.context.GetMessage( "&CustomRoles:", "")+AV66CustomRoles+" - ";
 					AV152DebugMessage = AV152DebugMessage+this.context.GetMessage( "&IsVerboseMode:", "")+StringUtil.BoolToStr( AV29IsVerboseMode);
@@ -1589,11 +1589,11 @@ namespace GeneXus.Security.API
 						this.cleanup();
 						return;
 					}
-					new dp_exportgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV67DataDir,  AV71ExportUsers,  AV70ExportRoles,  AV117RepId,  AV15Apps,  AV66CustomRoles,  AV148ExportEventSubscriptions,  AV29IsVerboseMode) ;
-					AV80PackageDir = StringUtil.Trim( AV123TargetDir)+"/"+StringUtil.Trim( AV81PackageName)+this.context.GetMessage( ".gpkg", "");
+					new dp_exportgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV67DataDir,  AV71ExportUsers,  AV70ExportRoles,  AV117RepositoryGUID,  AV15Apps,  AV66CustomRoles,  AV148ExportEventSubscriptions,  AV29IsVerboseMode) ;
+					AV80PackageFilePath = StringUtil.Trim( AV123TargetDir)+"/"+StringUtil.Trim( AV81PackageName)+this.context.GetMessage( ".gpkg", "");
 					if ( GXRuntime.ExitCode == 0 )
 					{
-						new zipdirectory(context ).execute(  AV67DataDir,  AV80PackageDir) ;
+						new zipdirectory(context ).execute(  AV67DataDir,  AV80PackageFilePath) ;
 					}
 					AV164GXV7 = 1;
 					AV163GXV6 = AV68DataDirectory.GetFiles("");
@@ -1640,8 +1640,8 @@ namespace GeneXus.Security.API
 							// case-insensitive pattern strips the flag name, because connection
 							// names may depend on case.
 							this.AV31Parameter = GxRegex.Replace(this.AV149FlagWithCase,"[Cc][Oo][Nn][Nn][Ee][Cc][Tt][Ii][Oo][Nn][Ss] ", " ");
-							this.AV64ConnsJson = StringUtil.Trim( this.AV31Parameter);
-							this.context.StatusMessage( this.context.GetMessage( "Parameter connections: ", "")+this.AV64ConnsJson);
+							this.AV64RepoConns = StringUtil.Trim( this.AV31Parameter);
+							this.context.StatusMessage( this.context.GetMessage( "Parameter connections: ", "")+this.AV64RepoConns);
 						}
 						else if ( StringUtil.StartsWith( this.AV21Flag, "xml_config_file ") )
 						{
@@ -1682,11 +1682,11 @@ namespace GeneXus.Security.API
 					AV63ConnectionFileInputSDT.gxTpr_Adminusername = AV10AdminName;
 					AV63ConnectionFileInputSDT.gxTpr_Adminuserpass = AV11AdminPass;
 					AV63ConnectionFileInputSDT.gxTpr_Targetdirectories.Add(AV123TargetDir, 0);
-					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV64ConnsJson)) )
+					if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV64RepoConns)) )
 					{
 						// The format is "repo,connection;repo,connection". Each pair becomes one
 						// filter. A pair with no comma leaves the connection name empty.
-						AV119RepoConnsColl = GxRegex.Split(AV64ConnsJson,";");
+						AV119RepoConnsColl = GxRegex.Split(AV64RepoConns,";");
 						AV166GXV9 = 1;
 						while ( AV166GXV9 <= AV119RepoConnsColl.Count )
 						{
@@ -1865,7 +1865,7 @@ namespace GeneXus.Security.API
 					}
 					if ( StringUtil.StrCmp(AV9Action, "import") == 0 )
 					{
-						AV34pPackageDirPath = this.AV69DP_Parms.gxTpr_Importsettings.gxTpr_Packagefilepath;
+						AV34pPackageFilePath = this.AV69DP_Parms.gxTpr_Importsettings.gxTpr_Packagefilepath;
 						// ImportRepositoryAction must be "createnew" or "update". Any other value
 						// sets the error flag, so the import does not run.
 						if ( StringUtil.StrCmp(StringUtil.Trim( StringUtil.Lower( this.AV69DP_Parms.gxTpr_Importsettings.gxTpr_Importrepositoryaction)), "createnew") == 0 )
@@ -1953,7 +1953,7 @@ namespace GeneXus.Security.API
 						}
 						AV123TargetDir = this.AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Packagefilepath;
 						AV81PackageName = this.AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Packagename;
-						AV117RepId = this.AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Repositoryguid;
+						AV117RepositoryGUID = this.AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Repositoryguid;
 						AV70ExportRoles = this.AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Exportroles;
 						AV71ExportUsers = this.AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Exportusers;
 						AV148ExportEventSubscriptions = this.AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Exporteventsubscriptions;
@@ -2113,7 +2113,7 @@ namespace GeneXus.Security.API
 			AV45FlagError = "";
 			if ( StringUtil.StrCmp(AV9Action, "import") == 0 )
 			{
-				if ( StringUtil.StrCmp(StringUtil.RTrim( AV34pPackageDirPath), "") == 0 )
+				if ( StringUtil.StrCmp(StringUtil.RTrim( AV34pPackageFilePath), "") == 0 )
 				{
 					AV45FlagError = this.context.GetMessage( "Flag file_path_package is required", "");
 				}
@@ -2191,7 +2191,7 @@ namespace GeneXus.Security.API
 			}
 			else if ( StringUtil.StrCmp(AV9Action, "export") == 0 )
 			{
-				if ( StringUtil.StrCmp(StringUtil.RTrim( AV117RepId), "") == 0 )
+				if ( StringUtil.StrCmp(StringUtil.RTrim( AV117RepositoryGUID), "") == 0 )
 				{
 					AV45FlagError = this.context.GetMessage( "Flag -rep_guid is required", "");
 				}
@@ -2274,7 +2274,7 @@ namespace GeneXus.Security.API
 			AV21Flag = "";
 			AV79OriginalFlag = "";
 			AV31Parameter = "";
-			AV34pPackageDirPath = "";
+			AV34pPackageFilePath = "";
 			AV50RepoCreate_Name = "";
 			AV44RepoCreate_Namespace = "";
 			AV46RepoCreate_AdminName = "";
@@ -2307,7 +2307,7 @@ namespace GeneXus.Security.API
 			AV61auxFile = new GxFile(context.GetPhysicalPath());
 			AV72File = new GxFile(context.GetPhysicalPath());
 			AV123TargetDir = "";
-			AV117RepId = "";
+			AV117RepositoryGUID = "";
 			AV66CustomRoles = "";
 			AV81PackageName = "";
 			scmdbuf = "";
@@ -2318,10 +2318,10 @@ namespace GeneXus.Security.API
 			A285RepGUID = "";
 			A311AppGUID = "";
 			AV67DataDir = "";
-			AV80PackageDir = "";
+			AV80PackageFilePath = "";
 			AV163GXV6 = new GxFileCollection();
 			AV149FlagWithCase = "";
-			AV64ConnsJson = "";
+			AV64RepoConns = "";
 			AV63ConnectionFileInputSDT = new SdtDP_WWConnectionFileInputSDT(context);
 			AV119RepoConnsColl = new GxSimpleCollection<string>();
 			AV118RepoConn = "";
@@ -2370,10 +2370,10 @@ namespace GeneXus.Security.API
 			{
 				Object[] prmP00HB2;
 				prmP00HB2 = new Object[] {
-					new ParDef("AV117RepId",GXType.VarChar,40,0)
+					new ParDef("AV117RepositoryGUID",GXType.VarChar,40,0)
 				};
 				def= new CursorDef[] {
-					new CursorDef("P00HB2", "SELECT T1.RepId, T2.RepGUID, T1.AppGUID, T1.AppId FROM (gam.Application T1 INNER JOIN gam.Repository T2 ON T2.RepId = T1.RepId) WHERE T2.RepGUID = ( :AV117RepId) ORDER BY T1.AppGUID ",false, GxErrorMask.GX_NOMASK, false, this,prmP00HB2,100, GxCacheFrequency.OFF ,true,false )
+					new CursorDef("P00HB2", "SELECT T1.RepId, T2.RepGUID, T1.AppGUID, T1.AppId FROM (gam.Application T1 INNER JOIN gam.Repository T2 ON T2.RepId = T1.RepId) WHERE T2.RepGUID = ( :AV117RepositoryGUID) ORDER BY T1.AppGUID ",false, GxErrorMask.GX_NOMASK, false, this,prmP00HB2,100, GxCacheFrequency.OFF ,true,false )
 				};
 			}
 		}

@@ -1357,7 +1357,7 @@ namespace Jalnora.Security.API {
                   if ( StringUtil.StartsWith( AV79OriginalFlag, context.GetMessage( "file_path_package ", "")) )
                   {
                      AV31Parameter = GxRegex.Replace(AV79OriginalFlag,context.GetMessage( "file_path_package ", ""), " ");
-                     AV34pPackageDirPath = StringUtil.Trim( AV31Parameter);
+                     AV34pPackageFilePath = StringUtil.Trim( AV31Parameter);
                      context.StatusMessage( context.GetMessage( "Parameter file_path_package: ", "")+AV31Parameter);
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "upd_rep ", "")) )
@@ -1671,11 +1671,11 @@ namespace Jalnora.Security.API {
                }
                // The regex removes the last "\name.ext" part, leaving the folder. For example,
                // "C:\pkgs\a.gpkg" gives "C:\pkgs". A path without a backslash is left unchanged.
-               AV74FilePath = GxRegex.Replace(AV34pPackageDirPath,context.GetMessage( "\\\\[^\\\\]*\\.(\\w+)$", ""), "");
+               AV74FilePath = GxRegex.Replace(AV34pPackageFilePath,context.GetMessage( "\\\\[^\\\\]*\\.(\\w+)$", ""), "");
                // The match picks out the final file name with its extension. For example,
                // "C:\pkgs\a.gpkg" gives "a.gpkg". A path whose last part has no extension produces
                // no match, and Item(1) then has nothing to read.
-               AV78matches = GxRegex.Matches(AV34pPackageDirPath,context.GetMessage( "[^\\\\]*\\.(\\w+)$", ""));
+               AV78matches = GxRegex.Matches(AV34pPackageFilePath,context.GetMessage( "[^\\\\]*\\.(\\w+)$", ""));
                AV73FileName = ((GeneXus.Utils.GxRegexMatch)(AV78matches.Item(1))).Value;
                new unzipfile(context ).execute(  AV73FileName,  AV74FilePath) ;
                // The package is unzipped into the package folder, and its contents are expected
@@ -1817,8 +1817,8 @@ namespace Jalnora.Security.API {
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "rep_guid ", "")) )
                   {
                      AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "rep_guid ", ""), " ");
-                     AV117RepId = StringUtil.Trim( AV31Parameter);
-                     context.StatusMessage( context.GetMessage( "Parameter rep_guid: ", "")+AV117RepId);
+                     AV117RepositoryGUID = StringUtil.Trim( AV31Parameter);
+                     context.StatusMessage( context.GetMessage( "Parameter rep_guid: ", "")+AV117RepositoryGUID);
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "apps ", "")) )
                   {
@@ -1886,7 +1886,7 @@ namespace Jalnora.Security.API {
                AV148ExportEventSubscriptions = true;
                AV15Apps = "";
                /* Using cursor P00HB2 */
-               pr_default.execute(0, new Object[] {AV117RepId});
+               pr_default.execute(0, new Object[] {AV117RepositoryGUID});
                // Status 101 marks the end of the cursor's rows.
                while ( (pr_default.getStatus(0) != 101) )
                {
@@ -1911,16 +1911,16 @@ namespace Jalnora.Security.API {
                AV67DataDir = StringUtil.Trim( AV123TargetDir) + context.GetMessage( "\\Data", "");
                AV68DataDirectory.Source = AV67DataDir;
                AV68DataDirectory.Create();
-               new dp_exportgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV67DataDir,  AV71ExportUsers,  AV70ExportRoles,  AV117RepId,  AV15Apps,  AV66CustomRoles,  AV148ExportEventSubscriptions,  false) ;
+               new dp_exportgamdatainternal(context ).execute(  AV10AdminName,  AV11AdminPass,  AV67DataDir,  AV71ExportUsers,  AV70ExportRoles,  AV117RepositoryGUID,  AV15Apps,  AV66CustomRoles,  AV148ExportEventSubscriptions,  false) ;
                if ( String.IsNullOrEmpty(StringUtil.RTrim( AV81PackageName)) )
                {
                   // When pkg_name is empty, the package gets this fixed default name.
                   AV81PackageName = context.GetMessage( "GAM_package_GAMPackage", "");
                }
-               AV80PackageDir = StringUtil.Trim( AV123TargetDir) + "\\" + StringUtil.Trim( AV81PackageName) + context.GetMessage( ".gpkg", "");
+               AV80PackageFilePath = StringUtil.Trim( AV123TargetDir) + "\\" + StringUtil.Trim( AV81PackageName) + context.GetMessage( ".gpkg", "");
                if ( GX.GXRuntime.ExitCode == 0 )
                {
-                  new zipdirectory(context ).execute(  AV67DataDir,  AV80PackageDir) ;
+                  new zipdirectory(context ).execute(  AV67DataDir,  AV80PackageFilePath) ;
                }
                AV157GXV6 = AV68DataDirectory.GetFiles("");
                AV158GXV7 = 1;
@@ -1966,8 +1966,8 @@ namespace Jalnora.Security.API {
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "connections ", "")) )
                   {
                      AV31Parameter = GxRegex.Replace(AV21Flag,context.GetMessage( "connections ", ""), " ");
-                     AV64ConnsJson = StringUtil.Trim( AV31Parameter);
-                     context.StatusMessage( context.GetMessage( "Parameter connections: ", "")+AV64ConnsJson);
+                     AV64RepoConns = StringUtil.Trim( AV31Parameter);
+                     context.StatusMessage( context.GetMessage( "Parameter connections: ", "")+AV64RepoConns);
                   }
                   else if ( StringUtil.StartsWith( AV21Flag, context.GetMessage( "xml_config_file ", "")) )
                   {
@@ -2005,11 +2005,11 @@ namespace Jalnora.Security.API {
                AV63ConnectionFileInputSDT.gxTpr_Adminusername = AV10AdminName;
                AV63ConnectionFileInputSDT.gxTpr_Adminuserpass = AV11AdminPass;
                AV63ConnectionFileInputSDT.gxTpr_Targetdirectories.Add(AV123TargetDir, 0);
-               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV64ConnsJson)) )
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV64RepoConns)) )
                {
                   // The connections flag uses the form "repo1,conn1;repo2,conn2". Each pair
                   // becomes one filter of repository and connection name.
-                  AV119RepoConnsColl = GxRegex.Split(AV64ConnsJson,";");
+                  AV119RepoConnsColl = GxRegex.Split(AV64RepoConns,";");
                   AV160GXV9 = 1;
                   while ( AV160GXV9 <= AV119RepoConnsColl.Count )
                   {
@@ -2167,7 +2167,7 @@ namespace Jalnora.Security.API {
                }
                if ( StringUtil.StrCmp(AV9Action, "import") == 0 )
                {
-                  AV34pPackageDirPath = AV69DP_Parms.gxTpr_Importsettings.gxTpr_Packagefilepath;
+                  AV34pPackageFilePath = AV69DP_Parms.gxTpr_Importsettings.gxTpr_Packagefilepath;
                   // ImportRepositoryAction must be createnew or update, ignoring case. With
                   // createnew the GUID comes from the new-repository settings; with update it
                   // comes from RepositoryGuid.
@@ -2258,7 +2258,7 @@ namespace Jalnora.Security.API {
                   }
                   AV123TargetDir = AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Packagefilepath;
                   AV81PackageName = AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Packagename;
-                  AV117RepId = AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Repositoryguid;
+                  AV117RepositoryGUID = AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Repositoryguid;
                   AV70ExportRoles = AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Exportroles;
                   AV71ExportUsers = AV69DP_Parms.gxTpr_Exportsettings.gxTpr_Exportusers;
                   // Custom roles are passed on as the JSON text of the role collection.
@@ -2392,7 +2392,7 @@ namespace Jalnora.Security.API {
          AV21Flag = "";
          AV79OriginalFlag = "";
          AV31Parameter = "";
-         AV34pPackageDirPath = "";
+         AV34pPackageFilePath = "";
          AV50RepoCreate_Name = "";
          AV44RepoCreate_Namespace = "";
          AV46RepoCreate_AdminName = "";
@@ -2418,7 +2418,7 @@ namespace Jalnora.Security.API {
          AV152GXV2 = new GxFileCollection();
          AV61auxFile = new GxFile(context.GetPhysicalPath());
          AV123TargetDir = "";
-         AV117RepId = "";
+         AV117RepositoryGUID = "";
          AV66CustomRoles = "";
          AV81PackageName = "";
          scmdbuf = "";
@@ -2429,9 +2429,9 @@ namespace Jalnora.Security.API {
          A285RepGUID = "";
          A311AppGUID = "";
          AV67DataDir = "";
-         AV80PackageDir = "";
+         AV80PackageFilePath = "";
          AV157GXV6 = new GxFileCollection();
-         AV64ConnsJson = "";
+         AV64RepoConns = "";
          AV63ConnectionFileInputSDT = new SdtDP_WWConnectionFileInputSDT(context);
          AV119RepoConnsColl = new GxSimpleCollection<string>();
          AV118RepoConn = "";
@@ -2536,7 +2536,7 @@ namespace Jalnora.Security.API {
       private string AV21Flag ;
       private string AV79OriginalFlag ;
       private string AV31Parameter ;
-      private string AV34pPackageDirPath ;
+      private string AV34pPackageFilePath ;
       private string AV50RepoCreate_Name ;
       private string AV44RepoCreate_Namespace ;
       private string AV47RepoCreate_AdminPass ;
@@ -2554,15 +2554,15 @@ namespace Jalnora.Security.API {
       private string AV15Apps ;
       private string AV30Keys ;
       private string AV123TargetDir ;
-      private string AV117RepId ;
+      private string AV117RepositoryGUID ;
       private string AV66CustomRoles ;
       private string AV81PackageName ;
       private string scmdbuf ;
       private string A285RepGUID ;
       private string A311AppGUID ;
       private string AV67DataDir ;
-      private string AV80PackageDir ;
-      private string AV64ConnsJson ;
+      private string AV80PackageFilePath ;
+      private string AV64RepoConns ;
       private string AV118RepoConn ;
       private string AV141XmlString ;
       private string AV65CustomAppGUID ;
