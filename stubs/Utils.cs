@@ -147,11 +147,6 @@ namespace GeneXus.Utils
 
 		public new string ItemName => itemName;
 
-		public new string ToJSonString( bool includeState )
-		{
-			return GxUserType.ToJsonText(GxUserType.ToJsonValue(this));
-		}
-
 		public bool FromJSonString( string json )
 		{
 			try
